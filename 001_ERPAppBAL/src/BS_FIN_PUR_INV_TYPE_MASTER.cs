@@ -1,0 +1,44 @@
+using System.Data;
+using ERPApp.DAL;
+using ERPApp.BE;
+
+namespace ERPApp.BAL
+{
+///<summary>
+///Bussiness Service FIN_PUR_INV_TYPE_MASTER
+///</summary>
+
+public class BS_FIN_PUR_INV_TYPE_MASTER
+{
+/// <summary>
+/// Each method builds a new DAL_FIN_PUR_INV_TYPE_MASTER and returns its string or DataSet
+/// unchanged; no validation happens here.
+/// </summary>
+public string FIN_PUR_INV_TYPE_MASTERInsert(BE_FIN_PUR_INV_TYPE_MASTER objBE_FIN_PUR_INV_TYPE_MASTER)
+{
+return new DAL_FIN_PUR_INV_TYPE_MASTER().FIN_PUR_INV_TYPE_MASTERInsert(objBE_FIN_PUR_INV_TYPE_MASTER);
+}
+
+public string FIN_PUR_INV_TYPE_MASTERUpdate(BE_FIN_PUR_INV_TYPE_MASTER objBE_FIN_PUR_INV_TYPE_MASTER)
+{
+return new DAL_FIN_PUR_INV_TYPE_MASTER().FIN_PUR_INV_TYPE_MASTERUpdate(objBE_FIN_PUR_INV_TYPE_MASTER);
+}
+
+public string FIN_PUR_INV_TYPE_MASTERDelete(BE_FIN_PUR_INV_TYPE_MASTER objBE_FIN_PUR_INV_TYPE_MASTER)
+{
+return new DAL_FIN_PUR_INV_TYPE_MASTER().FIN_PUR_INV_TYPE_MASTERDelete(objBE_FIN_PUR_INV_TYPE_MASTER);
+}
+
+public DataSet FIN_PUR_INV_TYPE_MASTERSelect(BE_FIN_PUR_INV_TYPE_MASTER objBE_FIN_PUR_INV_TYPE_MASTER)
+{
+return new DAL_FIN_PUR_INV_TYPE_MASTER().FIN_PUR_INV_TYPE_MASTERSelect(objBE_FIN_PUR_INV_TYPE_MASTER);
+}
+
+public DataSet FIN_PUR_INV_TYPE_MASTERSelectID(BE_FIN_PUR_INV_TYPE_MASTER objBE_FIN_PUR_INV_TYPE_MASTER)
+{
+return new DAL_FIN_PUR_INV_TYPE_MASTER().FIN_PUR_INV_TYPE_MASTERSelectID(objBE_FIN_PUR_INV_TYPE_MASTER);
+}
+
+}
+
+}

@@ -1,0 +1,53 @@
+using System.Data;
+using ERPApp.DAL;
+using ERPApp.BE;
+
+namespace ERPApp.BAL
+{
+///<summary>
+///Bussiness Service HRM_EMPLOYEE_ATTRIBUTES
+///</summary>
+
+public class BS_HRM_EMPLOYEE_ATTRIBUTES
+{
+/// <summary>
+/// Every call constructs its own DAL_HRM_EMPLOYEE_ATTRIBUTES and hands back its result unchanged,
+/// so the service holds no state and does no validation.
+/// </summary>
+public string HRM_EMPLOYEE_ATTRIBUTESInsert(BE_HRM_EMPLOYEE_ATTRIBUTES objBE_HRM_EMPLOYEE_ATTRIBUTES)
+{
+return new DAL_HRM_EMPLOYEE_ATTRIBUTES().HRM_EMPLOYEE_ATTRIBUTESInsert(objBE_HRM_EMPLOYEE_ATTRIBUTES);
+}
+
+public string HRM_EMPLOYEE_ATTRIBUTESUpdate(BE_HRM_EMPLOYEE_ATTRIBUTES objBE_HRM_EMPLOYEE_ATTRIBUTES)
+{
+return new DAL_HRM_EMPLOYEE_ATTRIBUTES().HRM_EMPLOYEE_ATTRIBUTESUpdate(objBE_HRM_EMPLOYEE_ATTRIBUTES);
+}
+
+public string HRM_EMPLOYEE_ATTRIBUTESDelete(BE_HRM_EMPLOYEE_ATTRIBUTES objBE_HRM_EMPLOYEE_ATTRIBUTES)
+{
+return new DAL_HRM_EMPLOYEE_ATTRIBUTES().HRM_EMPLOYEE_ATTRIBUTESDelete(objBE_HRM_EMPLOYEE_ATTRIBUTES);
+}
+
+public DataSet HRM_EMPLOYEE_ATTRIBUTESSelect(BE_HRM_EMPLOYEE_ATTRIBUTES objBE_HRM_EMPLOYEE_ATTRIBUTES)
+{
+return new DAL_HRM_EMPLOYEE_ATTRIBUTES().HRM_EMPLOYEE_ATTRIBUTESSelect(objBE_HRM_EMPLOYEE_ATTRIBUTES);
+}
+
+public DataSet HRM_EMPLOYEE_ATTRIBUTESSelectID(BE_HRM_EMPLOYEE_ATTRIBUTES objBE_HRM_EMPLOYEE_ATTRIBUTES)
+{
+return new DAL_HRM_EMPLOYEE_ATTRIBUTES().HRM_EMPLOYEE_ATTRIBUTESSelectID(objBE_HRM_EMPLOYEE_ATTRIBUTES);
+}
+
+/// <summary>
+/// Selects attributes by employee; the entity passes through untouched, so an unset id is sent to
+/// the data layer as it stands.
+/// </summary>
+public DataSet HRM_EMP_ATT_SELBYEMPID_PRC(BE_HRM_EMPLOYEE_ATTRIBUTES objBE_HRM_EMPLOYEE_ATTRIBUTES)
+        {
+            return new DAL_HRM_EMPLOYEE_ATTRIBUTES().HRM_EMP_ATT_SELBYEMPID_PRC(objBE_HRM_EMPLOYEE_ATTRIBUTES);
+        }
+
+}
+ 
+}

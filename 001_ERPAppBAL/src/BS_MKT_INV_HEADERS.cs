@@ -1,0 +1,443 @@
+using System.Data;
+using System.Web;
+using ERPApp.BE;
+using ERPApp.DAL;
+
+namespace ERPApp.BAL
+{
+	/// <summary>
+	/// Stateless pass-through from the screens to DAL_MKT_INV_HEADERS. Every method builds a fresh
+	/// DAL object per call and hands the same BE object on untouched. Nothing is validated, caught
+	/// or cached here. A null BE, a failed call or an empty result reaches the caller exactly as
+	/// the DAL produces it.
+	/// </summary>
+	public class BS_MKT_INV_HEADERS
+	{
+		/// <summary>
+		/// The search criteria travel inside the BE object, so whatever the screen filled in
+		/// decides the rows returned.
+		/// </summary>
+		public DataSet GET_LOT_NUM_SRCH(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.GET_LOT_NUM_SRCH(objBE_MKT_INV_HEADERS);
+		}
+		/// <summary>
+		/// Takes the e-way bill update for the invoice-header path. The receivables path is the
+		/// separate method below, so callers must pick the one that matches the record.
+		/// </summary>
+		public string MKT_INV_HEADERS_UPD_EWAY_PRC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HEADERS_UPD_EWAY_PRC(objBE_MKT_INV_HEADERS);
+		}
+		/// <summary>
+		/// Receivables-side twin of the e-way update above. It goes to a different DAL method, and
+		/// swapping the two updates the wrong set of records.
+		/// </summary>
+		public string MKT_ARINV_HEADERS_UPD_EWAY_PRC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_ARINV_HEADERS_UPD_EWAY_PRC(objBE_MKT_INV_HEADERS);
+		}
+		/// <summary>
+		/// Returns a single DataTable rather than a DataSet, so report binding code should read it
+		/// directly with no table index.
+		/// </summary>
+		public DataTable MKT_CUSTOMERSALES_REPORT_GEN(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_CUSTOMERSALES_REPORT_GEN(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_INV_HEADERS_SELECT_PRC_SUM(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HEADERS_SELECT_PRC_SUM(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_PICK_PRICE_AO_PRC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_PICK_PRICE_AO_PRC(objBE_MKT_INV_HEADERS);
+		}
+		/// <summary>
+		/// The string result is passed back unchanged. Interpreting it is left entirely to the
+		/// caller.
+		/// </summary>
+		public string MKT_EXCISE_TARIFF_PRC_inv(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_EXCISE_TARIFF_PRC_inv(objBE_MKT_INV_HEADERS);
+		}
+		/// <summary>
+		/// The DataSet comes back as is, so the caller must check for an empty table before
+		/// assuming no invoice exists.
+		/// </summary>
+		public DataSet MKT_CHECK_INVOICE_CREATED(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_CHECK_INVOICE_CREATED(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_INV_HEADERS_INV(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HEADERS_INV(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_LR_DETAILS_SHOW(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_LR_DETAILS_SHOW(objBE_MKT_INV_HEADERS);
+		}
+		/// <summary>
+		/// This and the other string-returning updates give back only what the DAL reports. No
+		/// success check is made at this layer.
+		/// </summary>
+		public string MKT_LR_DETAILS_UPDATE_DATA(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_LR_DETAILS_UPDATE_DATA(objBE_MKT_INV_HEADERS);
+		}
+		public DataTable MKT_EXPORT_INVOICE_REPO(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_EXPORT_INVOICE_REPO(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_INV_EXPORT_DATA(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_EXPORT_DATA(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_AUTO_KNOCKOFF(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_AUTO_KNOCKOFF(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_INV_PACKINGLIST_DATA(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_PACKINGLIST_DATA(objBE_MKT_INV_HEADERS);
+		}
+		public DataTable MKT_EXPORT_PACKINGLIST_RPT(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_EXPORT_PACKINGLIST_RPT(objBE_MKT_INV_HEADERS);
+		}
+		public DataTable MKT_EXPORT_PACKINGLIST_DETAILS_RPT(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_EXPORT_PACKINGLIST_DETAILS_RPT(objBE_MKT_INV_HEADERS);
+		}
+		/// <summary>
+		/// The insert result string is returned untouched. Any identifier or status it carries must
+		/// be read by the caller, because nothing here inspects it.
+		/// </summary>
+		public string MKT_INV_HEADERSInsert(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HEADERSInsert(objBE_MKT_INV_HEADERS);
+		}
+		/// <summary>
+		/// Same contract as the insert: no pre-check of the BE fields, and the DAL outcome is
+		/// returned verbatim.
+		/// </summary>
+		public string MKT_INV_HEADERSUpdate(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HEADERSUpdate(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_INV_HEADERSSelect(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HEADERSSelect(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_INV_HEADERS_BA_SELECT_PRC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HEADERS_BA_SELECT_PRC(objBE_MKT_INV_HEADERS);
+		}
+		/// <summary>
+		/// Returns a string, not a DataSet, despite the select-style name. Callers must treat the
+		/// result as a scalar.
+		/// </summary>
+		public string MKT_INV_HEADERS_BK_SELECT_PRC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HEADERS_BK_SELECT_PRC(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_INV_HEADERS_INV_NO_SELECT(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HEADERS_INV_NO_SELECT(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_INV_HEADERSSelectID(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HEADERSSelectID(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_INV_HEA_SEL_HUNDI_NO_PRC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HEA_SEL_HUNDI_NO_PRC(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_INV_HEADERS_SEL_BA_ID_PRC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HEADERS_SEL_BA_ID_PRC(objBE_MKT_INV_HEADERS);
+		}
+		/// <summary>
+		/// Options are fetched on every call, never held in this class, so repeated calls always
+		/// hit the DAL again.
+		/// </summary>
+		public DataSet MKT_SYSTEM_OPTIONS_SELECT_PRC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_SYSTEM_OPTIONS_SELECT_PRC(objBE_MKT_INV_HEADERS);
+		}
+		/// <summary>
+		/// No number is kept here between calls. Each call asks the DAL again, so two calls may
+		/// yield different values.
+		/// </summary>
+		public DataSet GET_SEQUENCE_NUMBER(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.GET_SEQUENCE_NUMBER(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_INV_HEADERS_SEL_CID_PRC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HEADERS_SEL_CID_PRC(objBE_MKT_INV_HEADERS);
+		}
+		/// <summary>
+		/// Sales-invoice and general invoice generation, below, are distinct DAL methods. Keep
+		/// callers on the one matching the invoice kind.
+		/// </summary>
+		public string MKT_SALES_INVOICE_GN(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_SALES_INVOICE_GN(objBE_MKT_INV_HEADERS);
+		}
+		public string MKT_SO_FIN_AR_PRC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_SO_FIN_AR_PRC(objBE_MKT_INV_HEADERS);
+		}
+		public string MKT_INV_HEADERS_UPD_STA_PRC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HEADERS_UPD_STA_PRC(objBE_MKT_INV_HEADERS);
+		}
+		public string MKT_INVOICE_GN(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INVOICE_GN(objBE_MKT_INV_HEADERS);
+		}
+		public DataTable MKT_SALES_REPORT_GEN(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_SALES_REPORT_GEN(objBE_MKT_INV_HEADERS);
+		}
+		public DataTable MKT_CUST_SALES_REPORT_GEN(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_CUST_SALES_REPORT_GEN(objBE_MKT_INV_HEADERS);
+		}
+		/// <summary>
+		/// Returns a DataSet, unlike MKT_INV_HEADERS_UPDATE_LR below, which returns a string. The
+		/// two names are easy to confuse but reach different DAL methods.
+		/// </summary>
+		public DataSet MKT_INV_HEADERS_LR_UPDATE(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HEADERS_LR_UPDATE(objBE_MKT_INV_HEADERS);
+		}
+		/// <summary>
+		/// String-returning transport receipt update. See the note on MKT_INV_HEADERS_LR_UPDATE for
+		/// its DataSet-returning sibling.
+		/// </summary>
+		public string MKT_INV_HEADERS_UPDATE_LR(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HEADERS_UPDATE_LR(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_INV_HEADERS_LR_REPORT(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HEADERS_LR_REPORT(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_INV_HEADERS_HUNDI_SELECT(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HEADERS_HUNDI_SELECT(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_INV_HEADERS_HUNDI_REPORT(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HEADERS_HUNDI_REPORT(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_INV_HDRS_SEL_PRC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HDRS_SEL_PRC(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_PROD_SALES_RPT_PKG(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_PROD_SALES_RPT_PKG(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_REG_COIL_WISE_RPT_PKG(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_REG_COIL_WISE_RPT_PKG(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_PRODUCTION_REG_RPT_PKG(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_PRODUCTION_REG_RPT_PKG(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_INV_MAX_DC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_MAX_DC(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_INV_DC_NUM_CHK(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_DC_NUM_CHK(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_INV_HEADERS_SEL_WID_PRC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HEADERS_SEL_WID_PRC(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_REPORT_EXCISE_REG(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_REPORT_EXCISE_REG(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet SALES_TARIFF_WISE_PRC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.SALES_TARIFF_WISE_PRC(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_INV_HDRS_SALINV_PRC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HDRS_SALINV_PRC(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_INV_HDRS_SALINV_PRC_RMD(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HDRS_SALINV_PRC_RMD(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_INV_HDRS_EXPINV_PRC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HDRS_EXPINV_PRC(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_INV_HDRS_BRHINV_PRC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HDRS_BRHINV_PRC(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_INV_AUT_FROM_TO_DATE_PRC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_AUT_FROM_TO_DATE_PRC(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet SALES_TARIFF_TOTAL_PRC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.SALES_TARIFF_TOTAL_PRC(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_BRH_WO_EXC_PRC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_BRH_WO_EXC_PRC(objBE_MKT_INV_HEADERS);
+		}
+		/// <summary>
+		/// Returns a DataSet for a date range, whereas MKT_INVOICE_DELETE_PRC returns a string.
+		/// Check which one a screen needs before switching.
+		/// </summary>
+		public DataSet MKT_INV_DEL_FROM_TO_DATE_PRC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_DEL_FROM_TO_DATE_PRC(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_INV_EXPORT_DEL_PRC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_EXPORT_DEL_PRC(objBE_MKT_INV_HEADERS);
+		}
+		/// <summary>
+		/// The deletion outcome is reported only through the returned string. Nothing here confirms
+		/// the delete or guards against a repeat call.
+		/// </summary>
+		public string MKT_INVOICE_DELETE_PRC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INVOICE_DELETE_PRC(objBE_MKT_INV_HEADERS);
+		}
+		/// <summary>
+		/// Separate from the other transport receipt updates above. Each reaches its own DAL
+		/// method.
+		/// </summary>
+		public string MKT_INV_HEADERS_UPD_LR_NO_PRC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HEADERS_UPD_LR_NO_PRC(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_BRH_TAX_INV_PRC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_BRH_TAX_INV_PRC(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_INV_HEADERSSelect_TC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_HEADERSSelect_TC(objBE_MKT_INV_HEADERS);
+		}
+		public DataTable MKT_SALEREG_VAT(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_SALEREG_VAT(objBE_MKT_INV_HEADERS);
+		}
+		public DataTable MKT_BALANCE_OS_CHECK(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_BALANCE_OS_CHECK(objBE_MKT_INV_HEADERS);
+		}
+		public DataTable MKT_BRANCH_PACKLIST(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_BRANCH_PACKLIST(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_AO_AMT_ADJST(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_AO_AMT_ADJST(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_GET_INV_DETAIL(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_GET_INV_DETAIL(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_AO_AMT_ADJST_INV(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_AO_AMT_ADJST_INV(objBE_MKT_INV_HEADERS);
+		}
+		/// <summary>
+		/// The discount update result is returned as the DAL gives it, with no recalculation at
+		/// this layer.
+		/// </summary>
+		public string MKT_INV_DISC_UPDATE(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_DISC_UPDATE(objBE_MKT_INV_HEADERS);
+		}
+		public DataSet MKT_INV_EWAYSELECT_FROM_TO_DATE_PRC(BE_MKT_INV_HEADERS objBE_MKT_INV_HEADERS)
+		{
+			DAL_MKT_INV_HEADERS objDAL_MKT_INV_HEADERS = new DAL_MKT_INV_HEADERS();
+			return objDAL_MKT_INV_HEADERS.MKT_INV_EWAYSELECT_FROM_TO_DATE_PRC(objBE_MKT_INV_HEADERS);
+		}
+	}
+}

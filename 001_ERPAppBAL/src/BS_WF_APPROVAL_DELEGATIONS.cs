@@ -1,0 +1,61 @@
+using System.Data;
+using ERPApp.BE;
+using ERPApp.DAL;
+
+namespace ERPApp.BAL
+{
+    /// <summary>
+    /// Approval delegation pass-through; nothing is cached or checked, so the data layer alone
+    /// decides what an insert, update or delete accepts.
+    /// </summary>
+    public class BS_WF_APPROVAL_DELEGATIONS
+    {
+        #region Methods
+        public string WF_APPROVAL_DELEGATIONSInsert(BE_WF_APPROVAL_DELEGATIONS objBE_WF_APPROVAL_DELEGATIONS)
+        { /* Add */
+            DAL_WF_APPROVAL_DELEGATIONS objDAL_WF_APPROVAL_DELEGATIONS = new DAL_WF_APPROVAL_DELEGATIONS();
+            return objDAL_WF_APPROVAL_DELEGATIONS.WF_APPROVAL_DELEGATIONSInsert(objBE_WF_APPROVAL_DELEGATIONS);
+        }
+
+
+
+        public string WF_APPROVAL_DELEGATIONSUpdate(BE_WF_APPROVAL_DELEGATIONS objBE_WF_APPROVAL_DELEGATIONS)
+        {
+            DAL_WF_APPROVAL_DELEGATIONS objDAL_WF_APPROVAL_DELEGATIONS = new DAL_WF_APPROVAL_DELEGATIONS();
+            return objDAL_WF_APPROVAL_DELEGATIONS.WF_APPROVAL_DELEGATIONSUpdate(objBE_WF_APPROVAL_DELEGATIONS);
+        }
+
+
+        public string WF_APPROVAL_DELEGATIONSDelete(BE_WF_APPROVAL_DELEGATIONS objBE_WF_APPROVAL_DELEGATIONS)
+        {
+            DAL_WF_APPROVAL_DELEGATIONS objDAL_WF_APPROVAL_DELEGATIONS = new DAL_WF_APPROVAL_DELEGATIONS();
+            return objDAL_WF_APPROVAL_DELEGATIONS.WF_APPROVAL_DELEGATIONSDelete(objBE_WF_APPROVAL_DELEGATIONS);
+        }
+
+        public DataSet WF_APPROVAL_DELEGATIONSSelect(BE_WF_APPROVAL_DELEGATIONS objBE_WF_APPROVAL_DELEGATIONS)
+        { /* Select */
+            DAL_WF_APPROVAL_DELEGATIONS objDAL_WF_APPROVAL_DELEGATIONS = new DAL_WF_APPROVAL_DELEGATIONS();
+            return objDAL_WF_APPROVAL_DELEGATIONS.WF_APPROVAL_DELEGATIONSSelect(objBE_WF_APPROVAL_DELEGATIONS);
+        }
+
+
+        public DataSet WF_APPROVAL_DELEGATIONSSelectID(BE_WF_APPROVAL_DELEGATIONS objBE_WF_APPROVAL_DELEGATIONS)
+        { /* Select By ID */
+            DAL_WF_APPROVAL_DELEGATIONS objDAL_WF_APPROVAL_DELEGATIONS = new DAL_WF_APPROVAL_DELEGATIONS();
+            return objDAL_WF_APPROVAL_DELEGATIONS.WF_APPROVAL_DELEGATIONSSelectID(objBE_WF_APPROVAL_DELEGATIONS);
+        }
+       
+
+        /* PRC  FOR SELECT */
+
+        public DataSet WF_SEC_USER_PRIVILEGE_PRC(BE_WF_APPROVAL_DELEGATIONS objBE_WF_APPROVAL_DELEGATIONS)
+        {// used for Fetching Departments attached to userid
+            DAL_WF_APPROVAL_DELEGATIONS objDAL_WF_APPROVAL_DELEGATIONS = new DAL_WF_APPROVAL_DELEGATIONS();
+            return objDAL_WF_APPROVAL_DELEGATIONS.WF_SEC_USER_PRIVILEGE_PRC(objBE_WF_APPROVAL_DELEGATIONS);
+        }
+
+        
+
+        #endregion
+    }
+}
