@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using System.Net.Mail;
+
+namespace MailManager.MailBox
+{
+    /// <summary>
+    /// Sends over SMTP. Host, port and the From address come from system.net/mailSettings in the
+    /// application's configuration.
+    /// </summary>
+    public class Smtp
+    {
+        internal void Send(string subject, string body, List<Recipient.Data> to, List<Recipient.Data> cc)
+        {
+            using (MailMessage message = new MailMessage())
+            using (SmtpClient client = new SmtpClient())
+            {
+                foreach (Recipient.Data recipient in to ?? new List<Recipient.Data>())
+                {
+                    message.To.Add(recipient.Address);
+                }
+                foreach (Recipient.Data recipient in cc ?? new List<Recipient.Data>())
+                {
+                    message.CC.Add(recipient.Address);
+                }
+                message.Subject = subject;
+                message.Body = body;
+                message.IsBodyHtml = true;
+                client.Send(message);
+            }
+        }
+    }
+}
