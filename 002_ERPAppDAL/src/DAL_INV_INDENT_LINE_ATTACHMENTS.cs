@@ -1,5 +1,6 @@
 using System;
 using ERPApp.BAL;
+using ERPApp.BE;
 using System.Data;
 using Oracle.DataAccess.Client;
 

@@ -1,0 +1,13 @@
+namespace ERPApp.BE
+{
+    public class BE_COM_COUNTRY_MASTER
+    {
+        public string COUNTRY_ID { get; set; }
+        public string COUNTRY_NAME { get; set; }
+        public string REGION_NAME { get; set; }
+        public string CREATED_BY { get; set; }
+        public string CREATION_DATE { get; set; }
+        public string LAST_UPDATED_BY { get; set; }
+        public string LAST_UPDATE_DATE { get; set; }
+    }
+}

@@ -1,0 +1,71 @@
+namespace ERPApp.BE
+{
+    public class BE_DAILYPRODUCTIONDETAILS
+    {
+        public string PI_PROD_DATE { get; set; }
+        public string PI_AGOVEN_ID { get; set; }
+        public string PI_AGOVEN_CODE { get; set; }
+        public string PI_QUANTITY { get; set; }
+        public string PI_GAS_CONSUMPTION { get; set; }
+        public string PI_CURR_DATE { get; set; }
+        public string PI_REASON { get; set; }
+        public string PI_CREATED_BY { get; set; }
+        public string PI_CREATION_DATE { get; set; }
+        public string PI_LAST_UPDATED_BY { get; set; }
+        public string PI_LAST_UPDATE_DATE { get; set; }
+        public string PI_ATTRIBUTE1 { get; set; }
+        public string PI_ATTRIBUTE2 { get; set; }
+        public string PI_ATTRIBUTE3 { get; set; }
+        public string PI_ATTRIBUTE4 { get; set; }
+        public string PI_ATTRIBUTE5 { get; set; }
+        public string PI_ATTRIBUTE6 { get; set; }
+        public string PI_ATTRIBUTE7 { get; set; }
+        public string PI_ATTRIBUTE8 { get; set; }
+        public string PI_ATTRIBUTE9 { get; set; }
+        public string PI_ATTRIBUTE10 { get; set; }
+        public string PI_ATTRIBUTE11 { get; set; }
+        public string PI_ATTRIBUTE12 { get; set; }
+        public string PI_ATTRIBUTE13 { get; set; }
+        public string PI_ATTRIBUTE14 { get; set; }
+        public string PI_ATTRIBUTE15 { get; set; }
+        public string AGREMARKS { get; set; }
+        public string FUEL_CONSUMPTION_LPG { get; set; }
+        public string IDLETIME { get; set; }
+        public string PI_AGPROD_ID { get; set; }
+        public string PI_UNIQ_ID { get; set; }
+        public string PI_DIEPROD_ID { get; set; }
+        public string PI_DIE_PROCESS_ID { get; set; }
+        public string PI_DIE_PROCESS_UNIT_NAME { get; set; }
+        public string PI_TOTAL_NO_OF_DIE_RUN { get; set; }
+        public string PI_DIE_FAILED { get; set; }
+        public string PI_TRIAL { get; set; }
+        public string PI_DWA { get; set; }
+        public string PI_SHUT_DOWN { get; set; }
+        public string PI_UCB_POWER_FAILURE { get; set; }
+        public string LHF_GAS_FURNANCE { get; set; }
+        public string LHF_GAS_FURNANCE_LPG { get; set; }
+        public string PROVISIONAL_RECOVERY { get; set; }
+        public string PRODUCTION_FINISH_QTY { get; set; }
+        public string PI_SECTION_NO { get; set; }
+        public string PI_DIE_NO { get; set; }
+        public string PI_PROCESS_UNIT_ID { get; set; }
+        public string PI_PROCESS_UNIT_NAME { get; set; }
+        public string PI_PUSH { get; set; }
+        public string PI_OPERATOR_NAME { get; set; }
+        public string PI_NAME_OF_THE_SETTER { get; set; }
+        public string PI_REASON_FOR_DIE_FAILURE { get; set; }
+        public string PI_DEPARTMENT_RESPONSIBLE { get; set; }
+        public string PI_CONCLUSION { get; set; }
+        public string PI_REMARKS { get; set; }
+        public string PI_BILLET_ID { get; set; }
+        public string PI_BILLET_SIZE { get; set; }
+        public string PI_OPENING_STOCK { get; set; }
+        public string PI_RECEIVED { get; set; }
+        public string PI_USED { get; set; }
+        public string PI_CLOSING_STOCK { get; set; }
+        public string PI_CLOSING_STOCK_MT { get; set; }
+        public string PI_TOTAL_STOCK_OF_BILLETS { get; set; }
+        public string PI_HOMO_STOCK { get; set; }
+        public string PI_HOMO_STOCK_KG { get; set; }
+    }
+}

@@ -1,0 +1,70 @@
+namespace ERPApp.BE
+{
+    public class BE_FIN_AR_INVOICE_LINES
+    {
+        public string AR_INV_HEADER_ID { get; set; }
+        public string SO_HEADER_ID { get; set; }
+        public string LINE_NUMBER { get; set; }
+        public string SO_LINE_ID { get; set; }
+        public string MKT_INV_LINE_ID { get; set; }
+        public string AO_NUMBER { get; set; }
+        public string AO_LINE_NUM { get; set; }
+        public string ITEM_ID { get; set; }
+        public string MISC_PRODUCT_DESC { get; set; }
+        public string TDC_CODE { get; set; }
+        public string PRIMARY_UOM_ID { get; set; }
+        public string PRIMARY_QTY { get; set; }
+        public string SECONDARY_UOM_ID { get; set; }
+        public string SECONDARY_QTY { get; set; }
+        public string PACKING_ID { get; set; }
+        public string ACCOUNT_ID { get; set; }
+        public string PACKING_CHARGES { get; set; }
+        public string TOTAL_LINE_AMT { get; set; }
+        public string UNIT_PRICE { get; set; }
+        public string AO_INVOICE_NUM { get; set; }
+        public string CHAR_TYPE { get; set; }
+        public string CHAR_FORM { get; set; }
+        public string CHAR_GRADE { get; set; }
+        public string CHAR_THICK { get; set; }
+        public string CHAR_LENGTH { get; set; }
+        public string CHAR_WIDTH { get; set; }
+        public string CHAR_DIAMETER { get; set; }
+        public string CHAR_TEMPER { get; set; }
+        public string CHAR_COATING { get; set; }
+        public string CHAR_INNER_DIA { get; set; }
+        public string CHAR_OUTER_DIA { get; set; }
+        public string CHAR_CORE_TYPE { get; set; }
+        public string CHAR_PRINT_SURFACE { get; set; }
+        public string CHAR_JOINTS { get; set; }
+        public string CHAR_52 { get; set; }
+        public string CHAR_53 { get; set; }
+        public string CHAR_54 { get; set; }
+        public string CHAR_55 { get; set; }
+        public string CHAR_56 { get; set; }
+        public string CHAR_57 { get; set; }
+        public string CHAR_58 { get; set; }
+        public string CHAR_59 { get; set; }
+        public string CHAR_60 { get; set; }
+        public string CHAR_61 { get; set; }
+        public string CHAR_62 { get; set; }
+        public string CHAR_63 { get; set; }
+        public string CHAR_64 { get; set; }
+        public string CHAR_65 { get; set; }
+        public string CHAR_66 { get; set; }
+        public string CHAR_67 { get; set; }
+        public string CHAR_68 { get; set; }
+        public string CHAR_69 { get; set; }
+        public string CHAR_70 { get; set; }
+        public string CHAR_71 { get; set; }
+        public string CREATED_BY { get; set; }
+        public string CREATION_DATE { get; set; }
+        public string LAST_UPDATED_BY { get; set; }
+        public string LAST_UPDATE_DATE { get; set; }
+        public string DIVISION_ID { get; set; }
+        public string AR_INV_LINE_ID { get; set; }
+        public string AR_INV_DOC_NUM { get; set; }
+        public string OD_INT_INV_REF_ID { get; set; }
+        public string CHAR_PCS_PKTS { get; set; }
+        public string CHAR_89 { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace ERPApp.BE
+{
+    public class BE_FIN_INVESTMENT_HEADERS
+    {
+    }
+}

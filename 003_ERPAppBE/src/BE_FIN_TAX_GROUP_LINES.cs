@@ -1,0 +1,27 @@
+namespace ERPApp.BE
+{
+    public class BE_FIN_TAX_GROUP_LINES
+    {
+        public string TAX_GROUP_ID { get; set; }
+        public string COMPANY_ID { get; set; }
+        public string TAX_LINE_NUMBER { get; set; }
+        public string TAX_ID { get; set; }
+        public string PRECEDENCE_1 { get; set; }
+        public string PRECEDENCE_2 { get; set; }
+        public string PRECEDENCE_3 { get; set; }
+        public string PRECEDENCE_4 { get; set; }
+        public string PRECEDENCE_5 { get; set; }
+        public string PRECEDENCE_6 { get; set; }
+        public string PRECEDENCE_7 { get; set; }
+        public string PRECEDENCE_8 { get; set; }
+        public string PRECEDENCE_9 { get; set; }
+        public string PRECEDENCE_10 { get; set; }
+        public string PRECEDENCE_0 { get; set; }
+        public string CREATED_BY { get; set; }
+        public string CREATION_DATE { get; set; }
+        public string LAST_UPDATED_BY { get; set; }
+        public string LAST_UPDATE_DATE { get; set; }
+        public string TAX_GROUP_LINE_ID { get; set; }
+        public string BUSINESS_FUNCTION { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+namespace ERPApp.BE
+{
+    public class BE_INV_GP_ISSUE_BATCH_LINES
+    {
+        public string ISSUE_BATCH_ID { get; set; }
+        public string ISSUE_LINE_ID { get; set; }
+        public string BATCH_ID { get; set; }
+        public string PRIMARY_UOM_ID { get; set; }
+        public string PRIMARY_QTY { get; set; }
+        public string SEC_UOM_ID { get; set; }
+        public string SEC_QTY { get; set; }
+        public string CREATED_BY { get; set; }
+        public string CREATION_DATE { get; set; }
+        public string LAST_UPDATED_BY { get; set; }
+        public string LAST_UPDATE_DATE { get; set; }
+    }
+}

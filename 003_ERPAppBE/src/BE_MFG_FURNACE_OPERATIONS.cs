@@ -1,0 +1,72 @@
+namespace ERPApp.BE
+{
+    public class BE_MFG_FURNACE_OPERATIONS
+    {
+        public string FNDRY_HEADER_ID { get; set; }
+        public string DIVISION_ID { get; set; }
+        public string BATCH_NUMBER { get; set; }
+        public string PROCESS_ID { get; set; }
+        public string PROCESS_UNIT_ID { get; set; }
+        public string PRD_START_DATE { get; set; }
+        public string PRD_END_DATE { get; set; }
+        public string BATCH_DURATION { get; set; }
+        public string PRD_SHIFT { get; set; }
+        public string PRD_STATUS { get; set; }
+        public string SUPERVISOR_ID { get; set; }
+        public string SUPERVISOR_NAME { get; set; }
+        public string OPERATOR_ID { get; set; }
+        public string OPERATOR_NAME { get; set; }
+        public string SHIFT_INCHARGE_ID { get; set; }
+        public string INCHARGE_NAME { get; set; }
+        public string ALLOY_CODE { get; set; }
+        public string BATCH_QTY { get; set; }
+        public string QTY_UOM_ID { get; set; }
+        public string QUALITY_RESULT { get; set; }
+        public string QUALITY_REMARKS { get; set; }
+        public string INGOT_CHARGED_TIME { get; set; }
+        public string METAL_TRANSFER_TIME { get; set; }
+        public string EXTRUSION_PRESS_ID { get; set; }
+        public string LOG_DIA { get; set; }
+        public string ALLOYE_ELEMENT_PERCENTAGE { get; set; }
+        public string REMARKS { get; set; }
+        public string CREATED_BY { get; set; }
+        public string CREATION_DATE { get; set; }
+        public string LAST_UPDATED_BY { get; set; }
+        public string LAST_UPDATE_DATE { get; set; }
+        public string LOGSIZE { get; set; }
+        public string PROCESS_UNIT_NAME { get; set; }
+        public string FNDRY_INPUT_ID { get; set; }
+        public string ITEM_ID { get; set; }
+        public string INPUT_QTY { get; set; }
+        public string UOM_ID { get; set; }
+        public string INPUT_REMARKS { get; set; }
+        public string WAREHOUSE_ID { get; set; }
+        public string LOCATOR_ID { get; set; }
+        public string FNDRY_INPUT_BATCH_ID { get; set; }
+        public string INPUT_BATCH_NUMBER { get; set; }
+        public string INPUT_BATCH_ID { get; set; }
+        public string ALLOCATED_QTY { get; set; }
+        public string PRIMARY_UOM_ID { get; set; }
+        public string FNDRY_OUTPUT_ID { get; set; }
+        public string OUTPUT_QTY { get; set; }
+        public string OUTPUT_REMARKS { get; set; }
+        public string FOUNDRY_DOWNTIME_ID { get; set; }
+        public string DOWNTIME_ID { get; set; }
+        public string DOWNTIME_CODE { get; set; }
+        public string START_TIME { get; set; }
+        public string END_TIME { get; set; }
+        public string DURATION_MINS { get; set; }
+        public string DOWNTIME_DESC { get; set; }
+        public string FNDRY_PARM_ID { get; set; }
+        public string PROCESS_PARM_ID { get; set; }
+        public string LOWER_LIMIT_VALUE { get; set; }
+        public string UPPER_LIMIT_VALUE { get; set; }
+        public string TARGET_VALUE { get; set; }
+        public string ACTUAL_VALUE { get; set; }
+        public string PARM_REMARKS { get; set; }
+        public string FUNCTION_ID { get; set; }
+        public string DOC_NUMBER { get; set; }
+        public string FROM_DATE { get; set; }
+        public string TO_DATE { get; set; }
+    }
+}

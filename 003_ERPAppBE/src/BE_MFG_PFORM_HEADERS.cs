@@ -1,0 +1,75 @@
+namespace ERPApp.BE
+{
+    public class BE_MFG_PFORM_HEADERS
+    {
+        public string DIVISION_ID { get; set; }
+        public string LAST_UPDATED_BY { get; set; }
+        public string LAST_UPDATE_DATE { get; set; }
+        public string TOOL_HEADER_ID { get; set; }
+        public string PFORM_HEADER_ID { get; set; }
+        public string ITEM_ID { get; set; }
+        public string ITEM_CODE { get; set; }
+        public string FROM_DATE { get; set; }
+        public string TO_DATE { get; set; }
+        public string TEST_DATE { get; set; }
+        public string DIMENSION_HEADER_ID { get; set; }
+        public string DIMENSION_TEST_DOC_NO { get; set; }
+        public string TEST_RESULT { get; set; }
+        public string DWO_NO { get; set; }
+        public string REMARKS { get; set; }
+        public string PFORM_LINE_ID { get; set; }
+        public string EPF_LINE_ID { get; set; }
+        public string PROCESS_UNIT_ID { get; set; }
+        public string CREATED_BY { get; set; }
+        public string CREATION_DATE { get; set; }
+        public string DIMENSION_ID { get; set; }
+        public string ITEM_SRNO { get; set; }
+        public string DIMENSIONS_REQ { get; set; }
+        public string MINTOLERANCE_REQ { get; set; }
+        public string MAXTOLERANCE_REQ { get; set; }
+        public string MINTOLERANCE_OBSERVE { get; set; }
+        public string MAXTOLERANCE_OBSERVE { get; set; }
+        public string RESULT_LINES { get; set; }
+        public string PFORM_NUMBER { get; set; }
+        public string RUN_DATE { get; set; }
+        public string SUPERVISOR_ID { get; set; }
+        public string SUPERVISOR_NAME { get; set; }
+        public string OPERATOR_ID { get; set; }
+        public string OPERATOR_NAME { get; set; }
+        public string SHIFT_INCHARGE_ID { get; set; }
+        public string INCHARGE_NAME { get; set; }
+        public string DIE_ID { get; set; }
+        public string DUMMY_BLOCK_ID { get; set; }
+        public string TRAIL_RUN_FLAG { get; set; }
+        public string CONTAINER_TEMP { get; set; }
+        public string TOTAL_QUANTITY { get; set; }
+        public string QUANTITY_UOM_ID { get; set; }
+        public string BUTT_WEIGHT { get; set; }
+        public string APPROX_PUSH { get; set; }
+        public string DIE_WITHDRAWAL_FLAG { get; set; }
+        public string PRD_START_DATE { get; set; }
+        public string PRD_END_DATE { get; set; }
+        public string DURATION_MINS { get; set; }
+        public string PRODUCTION_RATE { get; set; }
+        public string TOTAL_DOWNTIME_MINS { get; set; }
+        public string STATUS { get; set; }
+        public string AUTHORIZED_BY { get; set; }
+        public string AUTHORIZED_DATE { get; set; }
+        public string ALLOCATION_HEADER_ID { get; set; }
+        public string ALLOCATION_LINE_ID { get; set; }
+        public string ALLOCATION_TOOL_ID { get; set; }
+        public string ALLOCATION_DIETOOL_ID { get; set; }
+        public string FRONT_PIPING { get; set; }
+        public string BACK_PIPING { get; set; }
+        public string WASTAGE { get; set; }
+        public string BILLET_LENGTH_PLAN { get; set; }
+        public string DWA_FLAG { get; set; }
+        public string DIEWD_REASONS { get; set; }
+        public string RESPONSIBLE_DEPT { get; set; }
+        public string TSDIE_SETTER_NAME { get; set; }
+        public string PDDC_FLAG { get; set; }
+        public string TOOL_CODE { get; set; }
+        public string DML_MODE { get; set; }
+        public string DIMENSION_DESCR { get; set; }
+    }
+}

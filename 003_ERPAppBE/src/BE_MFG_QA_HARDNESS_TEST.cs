@@ -1,0 +1,77 @@
+namespace ERPApp.BE
+{
+    public class BE_MFG_QA_HARDNESS_TEST
+    {
+        public string FROM_DATE { get; set; }
+        public string TO_DATE { get; set; }
+        public string DIVISION_ID { get; set; }
+        public string PFORM_NUMBER { get; set; }
+        public string ALLOYTEMPERV { get; set; }
+        public string HARDNESSWEBSTAR { get; set; }
+        public string HARDNESSBARCOLEV { get; set; }
+        public string HARDNESSBRINELL { get; set; }
+        public string CREATED_BY { get; set; }
+        public string TEST_DATE { get; set; }
+        public string DWO_NUMBER { get; set; }
+        public string ITEM_CODE { get; set; }
+        public string MEASUREDLENGTHN { get; set; }
+        public string DATEOFRELEASED { get; set; }
+        public string AO_NUMBER { get; set; }
+        public string HARDNESSREMARKS { get; set; }
+        public string FINISHED { get; set; }
+        public string BENDTWIST { get; set; }
+        public string PIPING { get; set; }
+        public string UT { get; set; }
+        public string REQ_CUT_LENGTH { get; set; }
+        public string CONDUCTIVITY { get; set; }
+        public string conductivityval { get; set; }
+        public string LENGTH_TOLERANCE { get; set; }
+        public string QAHARDNESS_TEST_ID { get; set; }
+        public string LAST_UPDATED_BY { get; set; }
+        public string LAST_UPDATE_DATE { get; set; }
+        public string ENTRY_HEADER_ID { get; set; }
+        public string ENTRY_NO { get; set; }
+        public string ENTRY_DATE { get; set; }
+        public string SECTION_NO { get; set; }
+        public string ALLOY { get; set; }
+        public string PRESS { get; set; }
+        public string ACTUAL_LENGTH { get; set; }
+        public string TOTAL_QTY { get; set; }
+        public string LOW_HARDNESS_QTY { get; set; }
+        public string HARDNESS_BHN { get; set; }
+        public string HARDNESS_WEBSTER { get; set; }
+        public string DATE_OF_EXT { get; set; }
+        public string DATE_OF_TEST { get; set; }
+        public string REMARK { get; set; }
+        public string STATUS { get; set; }
+        public string ENTRY_TYPE { get; set; }
+        public string HARDNESS_PCS { get; set; }
+        public string SECTION_DESC { get; set; }
+        public string HARDNESS_BARCOL { get; set; }
+        public string CUST_NAME { get; set; }
+        public string BATCH_NO { get; set; }
+        public string CREATION_DATE { get; set; }
+        public string FIRST_STAGE_ID { get; set; }
+        public string FIRST_STAGE_NO { get; set; }
+        public string AGEING_FLG { get; set; }
+        public string AGEING_QTY { get; set; }
+        public string RUBBING_FLG { get; set; }
+        public string RUBBING_QTY { get; set; }
+        public string PACKING_FLG { get; set; }
+        public string PACKING_QTY { get; set; }
+        public string FINAL_INSP_FLG { get; set; }
+        public string FINAL_INSP_QTY { get; set; }
+        public string LOW_HARDNESS_FLG { get; set; }
+        public string ST_FLG { get; set; }
+        public string ST_QTY { get; set; }
+        public string RECORRECT_FLG { get; set; }
+        public string RECORRECT_QTY { get; set; }
+        public string AO_QTY { get; set; }
+        public string CORRECTION_FLG { get; set; }
+        public string CORRECTION_QTY { get; set; }
+        public string CUTTING_FLG { get; set; }
+        public string CUTTING_QTY { get; set; }
+        public string CUT_COR_FLG { get; set; }
+        public string CUT_COR_QTY { get; set; }
+    }
+}

@@ -1,0 +1,74 @@
+namespace ERPApp.BE
+{
+    public class BE_MFG_TLS_TOOL_COSTS
+    {
+        public string SUR_GRINIDING_COST { get; set; }
+        public string HARDENING_TIME { get; set; }
+        public string HARDENING_COST { get; set; }
+        public string STRESS_RELIEVING_TIME { get; set; }
+        public string STRESS_RELIEVING_COST { get; set; }
+        public string ANNEALING_TIME { get; set; }
+        public string ANNEALING_COST { get; set; }
+        public string TUFF_RIDING_TIME { get; set; }
+        public string TUFF_RIDING_COST { get; set; }
+        public string NITRIDING_TIME { get; set; }
+        public string NITRIDING_COST { get; set; }
+        public string DIESTEEL_H13 { get; set; }
+        public string DIESTEEL_H13_COST { get; set; }
+        public string DIESTEEL_HSS { get; set; }
+        public string DIESTEEL_HSS_COST { get; set; }
+        public string DIESTEEL_H21 { get; set; }
+        public string DIESTEEL_H21_COST { get; set; }
+        public string DIESTEEL_QR090 { get; set; }
+        public string DIESTEEL_QR090_COST { get; set; }
+        public string DIESTEEL_2367 { get; set; }
+        public string DIESTEEL_2367_COST { get; set; }
+        public string DIESTEEL_2714 { get; set; }
+        public string DIESTEEL_2714_COST { get; set; }
+        public string DIESTEEL1 { get; set; }
+        public string DIESTEEL1_COST { get; set; }
+        public string DIESTEEL2 { get; set; }
+        public string DIESTEEL2_COST { get; set; }
+        public string DIESTEEL3 { get; set; }
+        public string DIESTEEL3_COST { get; set; }
+        public string DIESTEEL4 { get; set; }
+        public string DIESTEEL4_COST { get; set; }
+        public string TOTAL_COST { get; set; }
+        public string CREATED_BY { get; set; }
+        public string CREATION_DATE { get; set; }
+        public string LAST_UPDATED_BY { get; set; }
+        public string LAST_UPDATE_DATE { get; set; }
+        public string TOOL_COST_ID { get; set; }
+        public string TOOL_COST_CODE { get; set; }
+        public string COST_ID { get; set; }
+        public string DIVISION_ID { get; set; }
+        public string TRANSACTION_DATE { get; set; }
+        public string PROCESS_UNIT_ID { get; set; }
+        public string PROCESS_UNIT_NAME { get; set; }
+        public string TOOL_TYPE_ID { get; set; }
+        public string TOOL_TYPE_CODE { get; set; }
+        public string TOOL_CODE { get; set; }
+        public string MASTERTOOL_NO { get; set; }
+        public string SECTION_ID { get; set; }
+        public string CUTTING_TIME { get; set; }
+        public string CUTTING_COST { get; set; }
+        public string TURNING_TIME { get; set; }
+        public string TURNING_COST { get; set; }
+        public string MILLING_TIME { get; set; }
+        public string MILLING_COST { get; set; }
+        public string FITTING_TIME { get; set; }
+        public string FITTING_COST { get; set; }
+        public string WIRE_EDM_TIME { get; set; }
+        public string WIRE_EDM_COST { get; set; }
+        public string WIRE_EDM_ROBO_TIME { get; set; }
+        public string WIRE_EDM_ROBO_COST { get; set; }
+        public string CNC_TIME { get; set; }
+        public string CNC_COST { get; set; }
+        public string EDM_TIME { get; set; }
+        public string EDM_COST { get; set; }
+        public string SUR_GRINIDING_TIME { get; set; }
+        public string AUTHORIZED_BY { get; set; }
+        public string AUTHORIZED_DATE { get; set; }
+        public string AUTHORIZED_FLAG { get; set; }
+    }
+}

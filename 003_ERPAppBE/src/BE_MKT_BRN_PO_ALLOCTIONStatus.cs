@@ -1,0 +1,6 @@
+namespace ERPApp.BE
+{
+    public class BE_MKT_BRN_PO_ALLOCTIONStatus
+    {
+    }
+}

@@ -1,0 +1,77 @@
+namespace ERPApp.BE
+{
+    public class BE_MKT_DIE_ORDERS
+    {
+        public string FROM_DATE { get; set; }
+        public string DIVISION_ID { get; set; }
+        public string REGION { get; set; }
+        public string DIE_DEPOSIT_FLAG { get; set; }
+        public string DIE_CATEGORY { get; set; }
+        public string OPERATION_MODE { get; set; }
+        public string DIE_ORDER_ID { get; set; }
+        public string DIE_ORDER_NO { get; set; }
+        public string QUOTATION_ID { get; set; }
+        public string QUOTATION_NUMBER { get; set; }
+        public string QUOTATION_LINE_ID { get; set; }
+        public string QSERIES_NO { get; set; }
+        public string PRICE_VALUE { get; set; }
+        public string PO_NUMBER { get; set; }
+        public string PO_DATE { get; set; }
+        public string VIDE_REC_NO { get; set; }
+        public string VIDE_REC_DATE { get; set; }
+        public string CURRENCY_ID { get; set; }
+        public string DWG_APPROVAL_DATE { get; set; }
+        public string DWG_NUMBER { get; set; }
+        public string RECOVARABLE_MODE { get; set; }
+        public string TOLERANCES { get; set; }
+        public string PSERIES_NO { get; set; }
+        public string DWG_APPROVAL { get; set; }
+        public string SAMPLE_APPROVAL { get; set; }
+        public string SEC_NEW_DIE { get; set; }
+        public string RENEWAL_DATE { get; set; }
+        public string RENEWAL_AMOUNT { get; set; }
+        public string QUANTITY_OFFTAKE { get; set; }
+        public string DIE_FACTOR { get; set; }
+        public string REFUND_PERIOD { get; set; }
+        public string QUANTITY_TO_LIFT { get; set; }
+        public string ACT_SEC_NEW_DIE { get; set; }
+        public string PRICE_LIST_ID { get; set; }
+        public string STATUS { get; set; }
+        public string PRE_REQUISITES { get; set; }
+        public string REMARKS { get; set; }
+        public string NEW_SECTION_NO { get; set; }
+        public string PROCESS_ID { get; set; }
+        public string PROCESS_UNIT_ID { get; set; }
+        public string TOOL_SHOP_DATE { get; set; }
+        public string TOOL_SHOP_REMARKS { get; set; }
+        public string DIE_ORDER_DATE { get; set; }
+        public string CREATED_BY { get; set; }
+        public string CREATION_DATE { get; set; }
+        public string LAST_UPDATED_BY { get; set; }
+        public string LAST_UPDATE_DATE { get; set; }
+        public string ST_CHARGES { get; set; }
+        public string PRICE_LIST_CAT { get; set; }
+        public string REFUND_FOREFEIT_DATE { get; set; }
+        public string STATUS_CHANGE_DATE { get; set; }
+        public string PSERIES_NO_ITEM_ID { get; set; }
+        public string M20 { get; set; }
+        public string PRICE_ST { get; set; }
+        public string KG_PM { get; set; }
+        public string APR_HEADER_ID { get; set; }
+        public string PROJ_CUST_ID { get; set; }
+        public string ACT_DIE_LIFE { get; set; }
+        public string OTHER_COST { get; set; }
+        public string MONTH { get; set; }
+        public string TO_DATE { get; set; }
+        public string AUTHORISED_BY { get; set; }
+        public string AUTHORISED_DATE { get; set; }
+        public string TOOLSHOP_APPROVED_BY { get; set; }
+        public string TOOLSHOP_APPROVED_DATE { get; set; }
+        public string DRAWING_APPROVED_BY { get; set; }
+        public string DRAWING_APPROVED_DATE { get; set; }
+        public string SECTRACK { get; set; }
+        public string START_SERIES { get; set; }
+        public string END_SERIES { get; set; }
+        public string section { get; set; }
+    }
+}

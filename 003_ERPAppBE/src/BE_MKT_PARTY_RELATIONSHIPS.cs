@@ -1,0 +1,20 @@
+namespace ERPApp.BE
+{
+    public class BE_MKT_PARTY_RELATIONSHIPS
+    {
+        public string CUST_ID { get; set; }
+        public string DIVISION_ID { get; set; }
+        public string RELATION_CUST_ID { get; set; }
+        public string RELATION_DIVISION_ID { get; set; }
+        public string RELATION_CUST_NAME { get; set; }
+        public string CITY_ID { get; set; }
+        public string STATE_ID { get; set; }
+        public string COUNTRY_ID { get; set; }
+        public string RELATIONSHIP_NAME { get; set; }
+        public string CREATED_BY { get; set; }
+        public string CREATION_DATE { get; set; }
+        public string LAST_UPDATED_BY { get; set; }
+        public string LAST_UPDATE_DATE { get; set; }
+        public string CUST_PARTY_RELATIONSHIP_ID { get; set; }
+    }
+}

@@ -1,0 +1,69 @@
+namespace ERPApp.BE
+{
+    public class BE_MKT_SO_HEADERS
+    {
+        public string FROM_DATE { get; set; }
+        public string TO_DATE { get; set; }
+        public string PREFIX { get; set; }
+        public string DIVISION_ID { get; set; }
+        public string AO_NUMBER { get; set; }
+        public string SO_JV_FLAG { get; set; }
+        public string SO_HEADER_ID { get; set; }
+        public string SO_NUMBER { get; set; }
+        public string ALLOY { get; set; }
+        public string DELIVER_TYPE { get; set; }
+        public string INSURED_BY { get; set; }
+        public string DOC_THROUGH { get; set; }
+        public string ED_NIL { get; set; }
+        public string ADVANCE_RECEIVED { get; set; }
+        public string ADVANCE_REQUIRED { get; set; }
+        public string ADD_ADVANCE { get; set; }
+        public string DEFICIENCY_REMARKS { get; set; }
+        public string AO_REMARKS { get; set; }
+        public string AO_REMARK2 { get; set; }
+        public string DELIVERY_ADDRESS_LINE1 { get; set; }
+        public string DELIVERY_ADDRESS_LINE2 { get; set; }
+        public string PYMT_TERM_ID { get; set; }
+        public string TAX_GROUP_ID { get; set; }
+        public string PO_NUMBER { get; set; }
+        public string PO_DATE { get; set; }
+        public string PRICE_LIST { get; set; }
+        public string CURRENCY_ID { get; set; }
+        public string EMPLOYEE_ID { get; set; }
+        public string ORDER_HEADER_STATUS { get; set; }
+        public string SALUTATION_REQ_FLG { get; set; }
+        public string INSURED_PERCENT { get; set; }
+        public string CASH_DISCOUNT { get; set; }
+        public string TECH_REMARK { get; set; }
+        public string SPECIAL_REMARK { get; set; }
+        public string GENERAL_REMARK { get; set; }
+        public string LC_ORDER_FLG { get; set; }
+        public string LC_ID { get; set; }
+        public string CRI_AGGREMENT { get; set; }
+        public string FORM_37_C { get; set; }
+        public string ROAD_PERMIT { get; set; }
+        public string INSP_REQ { get; set; }
+        public string TC_REQ_FLG { get; set; }
+        public string PKG_SLIP_REQ_FLG { get; set; }
+        public string END_USE_ID { get; set; }
+        public string SUPPLIER_ID { get; set; }
+        public string TRANSPORT_MODE { get; set; }
+        public string SO_DATE { get; set; }
+        public string QUOTATION_ID { get; set; }
+        public string ORDER_TYPE_ID { get; set; }
+        public string CUST_ID { get; set; }
+        public string CUST_SITE_BILL_ID { get; set; }
+        public string CUST_SITE_SHIP_ID { get; set; }
+        public string CREATED_BY { get; set; }
+        public string CREATION_DATE { get; set; }
+        public string LAST_UPDATED_BY { get; set; }
+        public string LAST_UPDATE_DATE { get; set; }
+        public string CURRENCY_CONVERSION_TYPE { get; set; }
+        public string WAREHOUSE_ID { get; set; }
+        public string PRICE_CLAUSE_APPLICABLE_FLG { get; set; }
+        public string AO_AMENDMENT_NUM { get; set; }
+        public string PRODUCT_TYPE_FLAG { get; set; }
+        public string LOT_NUMBER { get; set; }
+        public string INVOICE_NUMBER { get; set; }
+    }
+}

@@ -1,0 +1,28 @@
+namespace ERPApp.BE
+{
+    public class BE_PMS_PROJECT_MASTER
+    {
+        public string PROJECT_ID { get; set; }
+        public string DIVISION_ID { get; set; }
+        public string PROJECT_CODE { get; set; }
+        public string PROJECT_DESC { get; set; }
+        public string PROJECT_MANAGER_ID { get; set; }
+        public string APPROVER_ID { get; set; }
+        public string APPROVED_BY { get; set; }
+        public string PROJECT_TYPE { get; set; }
+        public string PROJECT_STATUS { get; set; }
+        public string START_DATE { get; set; }
+        public string FINISH_DATE { get; set; }
+        public string PROJECT_CATEGORY { get; set; }
+        public string BUDGET_VALUE { get; set; }
+        public string PROJECT_SCOPE { get; set; }
+        public string CREATED_BY { get; set; }
+        public string CREATION_DATE { get; set; }
+        public string LAST_UPDATED_BY { get; set; }
+        public string LAST_UPDATE_DATE { get; set; }
+        public string FROM_DATE { get; set; }
+        public string TO_DATE { get; set; }
+        public string COL_NAME { get; set; }
+        public string FIELD_VALUE { get; set; }
+    }
+}

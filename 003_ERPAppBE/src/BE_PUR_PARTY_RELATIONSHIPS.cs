@@ -1,0 +1,19 @@
+namespace ERPApp.BE
+{
+    public class BE_PUR_PARTY_RELATIONSHIPS
+    {
+        public string SUPPLIER_ID { get; set; }
+        public string DIVISION_ID { get; set; }
+        public string RELATION_SUPPLIER_ID { get; set; }
+        public string RELATION_SUPPLIER_NAME { get; set; }
+        public string CITY_ID { get; set; }
+        public string STATE_ID { get; set; }
+        public string COUNTRY_ID { get; set; }
+        public string RELATIONSHIP_NAME { get; set; }
+        public string CREATED_BY { get; set; }
+        public string CREATION_DATE { get; set; }
+        public string LAST_UPDATED_BY { get; set; }
+        public string LAST_UPDATE_DATE { get; set; }
+        public string RELATIONSHIP_ID { get; set; }
+    }
+}
