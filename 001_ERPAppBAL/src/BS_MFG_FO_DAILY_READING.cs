@@ -3,8 +3,6 @@ using System.Data.SqlClient;
 using ERPApp.BE;
 using ERPApp.DAL;
 using System.Web;
-using CoreWeb.NameConstants;
-using CoreWeb.Utilities;
 
 namespace ERPApp.BAL
 {

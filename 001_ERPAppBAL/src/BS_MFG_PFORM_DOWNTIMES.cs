@@ -1,5 +1,4 @@
 using System.Data;
-using ERPApp.Common;
 using ERPApp.DAL;
 using ERPApp;
 using ERPApp.BE;

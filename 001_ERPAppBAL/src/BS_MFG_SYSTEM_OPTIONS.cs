@@ -2,8 +2,6 @@ using ERPApp.BE;
 using ERPApp.DAL;
 using System.Data;
 using System.Web;
-using CoreWeb.NameConstants;
-using CoreWeb.Utilities;
 
 namespace ERPApp.BAL
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.OracleClient;
 using System.Data.OleDb;
 using ERPApp.BE;
-using ERPApp.BE.Application;
 
 namespace ERPApp.DAL
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Data;
 using ERPApp.BE;
-using ERPApp.CommonFunctions;
 using Oracle.DataAccess.Client;
 using System.Runtime.Remoting.Messaging;
 namespace ERPApp.DAL

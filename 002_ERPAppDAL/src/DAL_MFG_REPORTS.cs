@@ -1,4 +1,3 @@
-using CommonDataAccess;
 using System;
 using System.Data;
 using ERPApp.BE;

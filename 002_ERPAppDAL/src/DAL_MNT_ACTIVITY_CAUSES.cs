@@ -2,7 +2,6 @@ using System;
 using System.Data.Common;
 using System.Data;
 using ERPApp.BE;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 
 namespace ERPApp.DAL
 {
