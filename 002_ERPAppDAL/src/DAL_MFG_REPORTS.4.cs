@@ -11,14 +11,8 @@ namespace ERPApp.DAL
     /// and returns what the call yields. The class keeps no state between calls apart from the ds
     /// field.
     /// </summary>
-    public class DAL_MFG_REPORTS
+    public partial class DAL_MFG_REPORTS
     {
-        /// <summary>
-        /// Every method that sets ds overwrites the set left by the previous call. Callers should
-        /// keep their own reference to the value returned rather than reading this field. One
-        /// instance running two calls at once would share this field.
-        /// </summary>
-        DataSet ds;
         
         /// <summary>
         /// Process chart report. It takes the same five filters as the process query methods, plus

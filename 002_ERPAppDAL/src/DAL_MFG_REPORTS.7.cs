@@ -9,13 +9,8 @@ namespace ERPApp.DAL
     /// Data access for manufacturing reports; each method binds parameters on a new
     /// SqlHelperNonStatic and runs one stored procedure, returning its cursor result.
     /// </summary>
-    public class DAL_MFG_REPORTS
+    public partial class DAL_MFG_REPORTS
     {
-        /// <summary>
-        /// Only PENDING_EXT_CAPACITY_REPO and MFG_COSTING_REPORT write this shared field; the other
-        /// methods declare a local ds that hides it.
-        /// </summary>
-        DataSet ds; 
         /// <summary>
         /// Foundry production report for FROM_DATE to TO_DATE; NEW3, NEW4 and NEW5 bind identical
         /// parameters and differ only in the procedure they call.
