@@ -340,5 +340,29 @@ namespace ERPApp.DAL
                 throw;
             }
         }
+
+        /// <summary>
+        /// Reads the workflow rows of one document in a division that a mail alert is sent for.
+        /// </summary>
+        public DataSet WF_MAIL_ALERT(BE_WF_WORKFLOW_VIEW objBE_WF_WORKFLOW_VIEW)
+        {
+            SqlHelperNonStatic sqlHelperNonStaticInstance = new SqlHelperNonStatic();
+            sqlHelperNonStaticInstance.ClearParameters();
+            ds = new DataSet();
+            try
+            {
+                sqlHelperNonStaticInstance.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
+                sqlHelperNonStaticInstance.CreateOutParameter("PO_RETCODE", "OUT2");
+                sqlHelperNonStaticInstance.CreateInParameter("PI_DIVISION_ID", objBE_WF_WORKFLOW_VIEW.DIVISION_ID);
+                sqlHelperNonStaticInstance.CreateInParameter("PI_DOCUMENT_NO", objBE_WF_WORKFLOW_VIEW.DOCUMENT_NO);
+                sqlHelperNonStaticInstance.CreateCursorParameter("PO_REFCURSOR", "PO_REFCURSOR");
+                ds = sqlHelperNonStaticInstance.ExecuteQuery("WF_WORKFLOW_VIEW_PKG.WF_MAIL_ALERT");
+                return ds;
+            }
+            catch (Exception)
+            {
+                throw;
+            }
+        }
     }
 }

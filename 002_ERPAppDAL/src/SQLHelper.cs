@@ -34,6 +34,76 @@ namespace ERPApp.DAL
 
         bool _disposed = false;
 
+        #region Types
+
+        /// <summary>
+        /// Oracle type names some DAL methods give for a parameter; each binds as the OracleDbType
+        /// of the same name.
+        /// </summary>
+        public enum clsDATypes
+        {
+            VARCHAR2,
+            NVARCHAR2,
+            INTEGER,
+            NUMBER,
+            DECIMAL,
+            DATE,
+            REFCURSOR
+        }
+
+        /// <summary>
+        /// Kind of value a parameter carries: a number, text or a date.
+        /// </summary>
+        public enum ParameterType
+        {
+            Number,
+            Variable,
+            DateTime
+        }
+
+        /// <summary>
+        /// Every command this helper runs is a stored procedure.
+        /// </summary>
+        public enum CommandType
+        {
+            StoredProcedure
+        }
+
+        internal static OracleDbType ToOracleDbType(clsDATypes eType)
+        {
+            switch (eType)
+            {
+                case clsDATypes.NVARCHAR2: return OracleDbType.NVarchar2;
+                case clsDATypes.INTEGER: return OracleDbType.Int32;
+                case clsDATypes.NUMBER: return OracleDbType.Decimal;
+                case clsDATypes.DECIMAL: return OracleDbType.Decimal;
+                case clsDATypes.DATE: return OracleDbType.Date;
+                case clsDATypes.REFCURSOR: return OracleDbType.RefCursor;
+                default: return OracleDbType.Varchar2;
+            }
+        }
+
+        internal static OracleDbType ToOracleDbType(ParameterType eType)
+        {
+            switch (eType)
+            {
+                case ParameterType.Number: return OracleDbType.Decimal;
+                case ParameterType.DateTime: return OracleDbType.Date;
+                default: return OracleDbType.Varchar2;
+            }
+        }
+
+        internal static OracleDbType ToOracleDbType(Type oType)
+        {
+            if (oType == typeof(Int16)) return OracleDbType.Int16;
+            if (oType == typeof(Int32)) return OracleDbType.Int32;
+            if (oType == typeof(Double)) return OracleDbType.Double;
+            if (oType == typeof(DateTime)) return OracleDbType.Date;
+            return OracleDbType.Varchar2;
+        }
+
+        #endregion
+
         public SQLHelper()
         {
             try
@@ -65,6 +135,34 @@ namespace ERPApp.DAL
             }
         }
 
+        public void CreateInParameter(string sParamName, clsDATypes eType, object oParamValue)
+        {
+            using (OracleParameter oParam = new OracleParameter(sParamName, ToOracleDbType(eType)))
+            {
+                oParam.Value = oParamValue;
+                oracleParameterArray.Add(oParam);
+            }
+        }
+
+        public void CreateInParameter(string sParamName, ParameterType eType, object oParamValue)
+        {
+            using (OracleParameter oParam = new OracleParameter(sParamName, ToOracleDbType(eType)))
+            {
+                oParam.Value = oParamValue;
+                oracleParameterArray.Add(oParam);
+            }
+        }
+
+        public void CreateInParameter(string sParamName, ParameterDirection eDirection, Type oType, object oParamValue)
+        {
+            using (OracleParameter oParam = new OracleParameter(sParamName, ToOracleDbType(oType)))
+            {
+                oParam.Direction = eDirection;
+                oParam.Value = oParamValue;
+                oracleParameterArray.Add(oParam);
+            }
+        }
+
         public void CreateOutParameter(string sParamName, object oParamValue)
         {
             // The output buffer is 500 characters.
@@ -75,8 +173,52 @@ namespace ERPApp.DAL
             }
         }
 
+        public void CreateOutParameter(string sParamName, clsDATypes eType, object oParamValue)
+        {
+            using (OracleParameter oParam = new OracleParameter(sParamName, ToOracleDbType(eType), 500))
+            {
+                oParam.Direction = ParameterDirection.Output;
+                oracleParameterArray.Add(oParam);
+            }
+        }
+
+        public void CreateOutParameter(string sParamName, ParameterType eType)
+        {
+            using (OracleParameter oParam = new OracleParameter(sParamName, ToOracleDbType(eType), 500))
+            {
+                oParam.Direction = ParameterDirection.Output;
+                oracleParameterArray.Add(oParam);
+            }
+        }
+
+        public void CreateOutParameter(string sParamName, ParameterDirection eDirection, Type oType, int iSize)
+        {
+            using (OracleParameter oParam = new OracleParameter(sParamName, ToOracleDbType(oType), iSize))
+            {
+                oParam.Direction = eDirection;
+                oracleParameterArray.Add(oParam);
+            }
+        }
+
         public void CreateCursorParameter(string sParamName, object oParamValue)
         {
+            using (OracleParameter oParam = new OracleParameter(sParamName, OracleDbType.RefCursor, ParameterDirection.Output))
+            {
+                oracleParameterArray.Add(oParam);
+            }
+        }
+
+        public void CreateCursorParameter(string sParamName, clsDATypes eType, object oParamValue)
+        {
+            using (OracleParameter oParam = new OracleParameter(sParamName, ToOracleDbType(eType), ParameterDirection.Output))
+            {
+                oracleParameterArray.Add(oParam);
+            }
+        }
+
+        public void CreateCursorParameter(string sParamName, ParameterType eType)
+        {
+            // The kind is not a cursor type, so the parameter is a ref cursor whatever is given.
             using (OracleParameter oParam = new OracleParameter(sParamName, OracleDbType.RefCursor, ParameterDirection.Output))
             {
                 oracleParameterArray.Add(oParam);
@@ -106,7 +248,7 @@ namespace ERPApp.DAL
             {
                 oCmd.Transaction = _trans;
             }
-            oCmd.CommandType = CommandType.StoredProcedure;
+            oCmd.CommandType = System.Data.CommandType.StoredProcedure;
             oCmd.CommandText = sProcedureName;
             // ODP.NET binds parameters by position unless BindByName is set, so the Create calls
             // must follow the procedure's argument order.
@@ -133,6 +275,12 @@ namespace ERPApp.DAL
 
                 return retcode;
             }
+        }
+
+        public string ExecuteNonquery(CommandType eCommandType, string sProcedureName)
+        {
+            // CreateCommand already makes every command a stored procedure.
+            return ExecuteNonquery(sProcedureName);
         }
 
         #endregion
@@ -209,6 +357,11 @@ namespace ERPApp.DAL
                 oDataAdapter.Fill(oDataSet);
                 return oDataSet;
             }
+        }
+
+        public DataSet ExecuteQuery(CommandType eCommandType, string sProcedureName)
+        {
+            return ExecuteQuery(sProcedureName);
         }
 
         #endregion

@@ -65,6 +65,46 @@ namespace ERPApp.DAL
         }
 
         /// <summary>
+        /// To Create In Parameters of sp with the given Oracle type
+        /// </summary>
+        public void CreateInParameter(string sParamName, OracleDbType dbType, object oParamValue)
+        {
+            using (OracleParameter param = new OracleParameter(sParamName, dbType))
+            {
+                param.Value = oParamValue;
+                oracleParameterArray.Add(param);
+            }
+        }
+
+        public void CreateInParameter(string sParamName, SQLHelper.clsDATypes eType, object oParamValue)
+        {
+            using (OracleParameter param = new OracleParameter(sParamName, SQLHelper.ToOracleDbType(eType)))
+            {
+                param.Value = oParamValue;
+                oracleParameterArray.Add(param);
+            }
+        }
+
+        public void CreateInParameter(string sParamName, SQLHelper.ParameterType eType, object oParamValue)
+        {
+            using (OracleParameter param = new OracleParameter(sParamName, SQLHelper.ToOracleDbType(eType)))
+            {
+                param.Value = oParamValue;
+                oracleParameterArray.Add(param);
+            }
+        }
+
+        public void CreateInParameter(string sParamName, ParameterDirection direction, Type type, object oParamValue)
+        {
+            using (OracleParameter param = new OracleParameter(sParamName, SQLHelper.ToOracleDbType(type)))
+            {
+                param.Direction = direction;
+                param.Value = oParamValue;
+                oracleParameterArray.Add(param);
+            }
+        }
+
+        /// <summary>
         /// To Create Out Parameter of sp
         /// </summary>
         /// <param name="sParamName"></param>
@@ -79,9 +119,83 @@ namespace ERPApp.DAL
             }
         }
 
+        /// <summary>
+        /// To Create Out Parameter of sp with the given Oracle type and direction
+        /// </summary>
+        public void CreateOutParameter(string sParamName, OracleDbType dbType, ParameterDirection direction, object oParamValue)
+        {
+            using (OracleParameter param = new OracleParameter(sParamName, dbType, 500))
+            {
+                param.Direction = direction;
+                oracleParameterArray.Add(param);
+            }
+        }
+
+        public void CreateOutParameter(string sParamName, SQLHelper.clsDATypes eType, object oParamValue)
+        {
+            using (OracleParameter param = new OracleParameter(sParamName, SQLHelper.ToOracleDbType(eType), 500))
+            {
+                param.Direction = ParameterDirection.Output;
+                oracleParameterArray.Add(param);
+            }
+        }
+
+        public void CreateOutParameter(string sParamName, SQLHelper.ParameterType eType)
+        {
+            using (OracleParameter param = new OracleParameter(sParamName, SQLHelper.ToOracleDbType(eType), 500))
+            {
+                param.Direction = ParameterDirection.Output;
+                oracleParameterArray.Add(param);
+            }
+        }
+
+        public void CreateOutParameter(string sParamName, ParameterDirection direction, Type type, int size)
+        {
+            using (OracleParameter param = new OracleParameter(sParamName, SQLHelper.ToOracleDbType(type), size))
+            {
+                param.Direction = direction;
+                oracleParameterArray.Add(param);
+            }
+        }
+
         public void CreateCursorParameter(string sParamName, object oParamValue)
         {
             using (OracleParameter param = new OracleParameter(sParamName, OracleDbType.RefCursor, ParameterDirection.Output))
+            {
+                oracleParameterArray.Add(param);
+            }
+        }
+
+        public void CreateCursorParameter(string sParamName, OracleDbType dbType, DataRowVersion version, object oParamValue)
+        {
+            // The row version only matters to adapter updates from a DataTable, which this helper
+            // never runs.
+            using (OracleParameter param = new OracleParameter(sParamName, dbType, ParameterDirection.Output))
+            {
+                oracleParameterArray.Add(param);
+            }
+        }
+
+        public void CreateCursorParameter(string sParamName, SQLHelper.clsDATypes eType, object oParamValue)
+        {
+            using (OracleParameter param = new OracleParameter(sParamName, SQLHelper.ToOracleDbType(eType), ParameterDirection.Output))
+            {
+                oracleParameterArray.Add(param);
+            }
+        }
+
+        public void CreateCursorParameter(string sParamName, SQLHelper.ParameterType eType)
+        {
+            // The kind is not a cursor type, so the parameter is a ref cursor whatever is given.
+            using (OracleParameter param = new OracleParameter(sParamName, OracleDbType.RefCursor, ParameterDirection.Output))
+            {
+                oracleParameterArray.Add(param);
+            }
+        }
+
+        public void CreateCursorParameter(string sParamName, object oParamValue, ParameterDirection direction, Type type)
+        {
+            using (OracleParameter param = new OracleParameter(sParamName, OracleDbType.RefCursor, direction))
             {
                 oracleParameterArray.Add(param);
             }
@@ -151,6 +265,12 @@ namespace ERPApp.DAL
                 _conn.Close();
                 return dataset;
             }
+        }
+
+        public DataSet ExecuteQuery(SQLHelper.CommandType commandType, string sProcedureName)
+        {
+            // CreateCommand already makes every command a stored procedure.
+            return ExecuteQuery(sProcedureName);
         }
 
 
