@@ -231,7 +231,7 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateInParameter("PI_LAST_UPDATED_BY", objBE_MKT_BRN_PO_ALLOCTIONStatus.LAST_UPDATED_BY);
                 objSqlHelper.CreateInParameter("PI_LAST_UPDATE_DATE", objBE_MKT_BRN_PO_ALLOCTIONStatus.LAST_UPDATE_DATE);
                 string strResult;
-                strResult = objSqlHelper.ExecuteNonquery("MKT_BRN_PO_ALLOCTION_PKG.MKT_PO_ALLOC_PRC");
+                strResult = objSqlHelper.ExecuteNonquery("MKT_BRN_PO_ALLOCTION_PKG.MKT_PO_ALLOC_UPD_PRC");
                 return strResult;
             }
             catch (Exception)
