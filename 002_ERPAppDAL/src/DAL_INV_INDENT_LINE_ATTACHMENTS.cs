@@ -1,5 +1,4 @@
 using System;
-using ERPApp.BAL;
 using ERPApp.BE;
 using System.Data;
 using Oracle.DataAccess.Client;
