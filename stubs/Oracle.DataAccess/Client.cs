@@ -8,10 +8,10 @@ using System.Data.Common;
 
 namespace Oracle.DataAccess.Client
 {
+    /// <summary>The types the data layer binds; Int16 to Double are the numeric ones.</summary>
     public enum OracleDbType
     {
-        Varchar2, NVarchar2, Char, Long, Clob, Blob, XmlType,
-        Int16, Int32, Int64, Decimal, Double, Date, TimeStamp, RefCursor
+        Varchar2, NVarchar2, Blob, XmlType, Int16, Int32, Decimal, Double, Date, RefCursor
     }
 
     public enum OracleBulkCopyOptions
