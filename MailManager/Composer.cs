@@ -24,7 +24,7 @@ namespace MailManager
             "<b><< DIVISIONNAME >></b><BR>\n" +
             "Ref. No: << REFNO >> Date: << REFDATE >><BR>\n" +
             "<< ADDRESS >><BR><BR>\n" +
-            "Dear << NAME >>,<BR><BR>\n" +
+            "<< NAME >>,<BR><BR>\n" +
             "<< BODYMESSAGE >><BR><BR>\n" +
             "Order No: << ORDERNO >> Order Date: << ORDERDATE >><BR>\n" +
             "Reason: << REASON >><BR><BR>\n" +

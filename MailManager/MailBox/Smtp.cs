@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Net.Mail;
+using System.Text;
 
 namespace MailManager.MailBox
 {
@@ -25,6 +26,9 @@ namespace MailManager.MailBox
                 message.Subject = subject;
                 message.Body = body;
                 message.IsBodyHtml = true;
+                // A composed table makes lines longer than SMTP allows (1000 characters); a UTF-8
+                // body is sent base64-encoded, which wraps them.
+                message.BodyEncoding = Encoding.UTF8;
                 client.Send(message);
             }
         }
