@@ -933,7 +933,7 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
 
-                objSqlHelper.CreateInParameter("PI_DIVISION_ID", objBE_ADM_SR_HEADERS.SR_STATUS);
+                objSqlHelper.CreateInParameter("PI_STATUS", objBE_ADM_SR_HEADERS.SR_STATUS);
                 objSqlHelper.CreateInParameter("PI_DIVISION_ID", objBE_ADM_SR_HEADERS.DIVISION_ID);
                 objSqlHelper.CreateInParameter("PI_SR_NUMBER", objBE_ADM_SR_HEADERS.SR_NUMBER);
 
