@@ -231,7 +231,7 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
                 //Create In Parameter
-                objSqlHelper.CreateInParameter("PI_LOOKUP_TYPE_ID", objBE_COM_LOOKUP_VALUES.LOOKUP_TYPE_CODE);
+                objSqlHelper.CreateInParameter("PI_LOOKUP_TYPE_CODE", objBE_COM_LOOKUP_VALUES.LOOKUP_TYPE_CODE);
                 
                 //Create Cursor Parameter
                 objSqlHelper.CreateCursorParameter("!VAR!", "!VAR!");

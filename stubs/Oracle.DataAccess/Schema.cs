@@ -188,7 +188,7 @@ namespace Oracle.DataAccess.Client
                 {
                     Row row = new Row();
                     foreach (DataColumn c in data.Columns)
-                        row.Values[Regex.Replace(c.ColumnName, @"[\s;]", "").ToUpperInvariant()] = Stored(source[c]);
+                        row.Values[Clean(c.ColumnName)] = Stored(source[c]);
                     table.Rows.Add(row);
                     AddColumns(table, row.Values.Keys);
                 }
@@ -309,7 +309,7 @@ namespace Oracle.DataAccess.Client
 
         private static string Clean(string name)
         {
-            return Regex.Replace(name ?? "", @"[\s;]", "").ToUpperInvariant();
+            return Regex.Replace(name ?? "", @"^[\s;]+|[\s;]+$", "").ToUpperInvariant();
         }
 
         private static string Column(string name)

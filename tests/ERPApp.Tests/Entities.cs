@@ -1,0 +1,97 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+
+namespace ERPApp.Tests
+{
+    /// <summary>Entities filled with values that no other entity of the run carries.</summary>
+    internal static class Entities
+    {
+        private static int next = 1000;
+
+        public static object Filled(Type type)
+        {
+            object entity = Activator.CreateInstance(type);
+            foreach (PropertyInfo p in type.GetProperties().Where(p => p.CanWrite))
+            {
+                p.SetValue(entity, Value(p.Name, p.PropertyType));
+            }
+            return entity;
+        }
+
+        public static object Argument(Type type)
+        {
+            if (type.Name.StartsWith("BE_"))
+            {
+                return Filled(type);
+            }
+            return Value("ARG", type);
+        }
+
+        private static object Value(string name, Type type)
+        {
+            next++;
+            if (type == typeof(string))
+            {
+                return name.ToUpperInvariant().Contains("DATE") ? DateTime.Today.AddDays(next % 300).ToString("dd-MMM-yyyy") : next.ToString();
+            }
+            if (type == typeof(byte[]))
+            {
+                return BitConverter.GetBytes(next);
+            }
+            if (type == typeof(DataTable))
+            {
+                return new DataTable();
+            }
+            if (type == typeof(DateTime))
+            {
+                return DateTime.Today;
+            }
+            if (type.IsValueType)
+            {
+                return Convert.ChangeType(next, type);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// True when some table of a read result has a row whose columns named like the entity's
+        /// members all hold the entity's values (keys the schema numbers itself aside).
+        /// </summary>
+        public static bool HoldsRowOf(object result, object entity)
+        {
+            DataTable[] tables = result is DataSet ? ((DataSet)result).Tables.Cast<DataTable>().ToArray()
+                : result is DataTable ? new[] { (DataTable)result } : new DataTable[0];
+            PropertyInfo[] props = entity.GetType().GetProperties().Where(p => p.PropertyType == typeof(string)).ToArray();
+            foreach (DataTable table in tables)
+            {
+                foreach (DataRow row in table.Rows)
+                {
+                    int same = 0;
+                    bool differs = false;
+                    foreach (PropertyInfo p in props)
+                    {
+                        if (!table.Columns.Contains(p.Name) || row[p.Name] == DBNull.Value || p.Name.EndsWith("ID"))
+                        {
+                            continue;
+                        }
+                        if (row[p.Name].ToString() == (string)p.GetValue(entity))
+                        {
+                            same++;
+                        }
+                        else
+                        {
+                            differs = true;
+                        }
+                    }
+                    if (same > 0 && !differs)
+                    {
+                        return true;
+                    }
+                }
+            }
+            return false;
+        }
+    }
+}

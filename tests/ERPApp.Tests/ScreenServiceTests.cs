@@ -1,0 +1,119 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using ERPApp.BAL;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ERPApp.Tests
+{
+    /// <summary>
+    /// Every screen service of the BAL: each public call runs through its DAL class and SQLHelper to
+    /// the stand-in schema, and a record saved through the service comes back from one of its reads.
+    /// </summary>
+    public class ScreenServiceTests
+    {
+        public static IEnumerable<object[]> Services()
+        {
+            return typeof(BS_COM_CURRENCY).Assembly.GetTypes()
+                .Where(t => t.IsPublic && t.IsClass && !t.IsAbstract
+                    && (t.Name.StartsWith("BS_", StringComparison.OrdinalIgnoreCase) || t.Name.StartsWith("BAL_")))
+                .OrderBy(t => t.FullName)
+                .Select(t => new object[] { t.FullName });
+        }
+
+        [Theory]
+        [MemberData(nameof(Services))]
+        public void EveryCallReachesTheStandIn(string service)
+        {
+            Type type = typeof(BS_COM_CURRENCY).Assembly.GetType(service);
+            object bs = Activator.CreateInstance(type);
+            List<string> failures = new List<string>();
+            foreach (MethodInfo m in Calls(type).OrderBy(Order))
+            {
+                try
+                {
+                    m.Invoke(bs, m.GetParameters().Select(p => Entities.Argument(p.ParameterType)).ToArray());
+                }
+                catch (TargetInvocationException e)
+                {
+                    failures.Add(m.Name + ": " + e.InnerException.GetType().Name + ": " + e.InnerException.Message);
+                }
+                finally
+                {
+                    new BS_MNT_TRANSACTIONS().MNT_RollBackTransation();
+                }
+            }
+            Assert.Empty(failures);
+        }
+
+        [Theory]
+        [MemberData(nameof(Services))]
+        public void SavedRecordComesBack(string service)
+        {
+            Type type = typeof(BS_COM_CURRENCY).Assembly.GetType(service);
+            object bs = Activator.CreateInstance(type);
+            List<MethodInfo> calls = Calls(type).ToList();
+            List<MethodInfo> saves = calls.Where(m => Order(m) == 0 && OneEntity(m) != null).ToList();
+            List<MethodInfo> reads = calls.Where(m => Order(m) == 2).ToList();
+            List<string> tried = new List<string>();
+            foreach (MethodInfo save in saves)
+            {
+                Type entityType = OneEntity(save);
+                foreach (MethodInfo read in reads.Where(r => r.GetParameters().Length == 0 || OneEntity(r) == entityType))
+                {
+                    object entity = Entities.Filled(entityType);
+                    try
+                    {
+                        save.Invoke(bs, new[] { entity });
+                        object result = read.Invoke(bs, read.GetParameters().Length == 0 ? new object[0] : new[] { entity });
+                        if (Entities.HoldsRowOf(result, entity))
+                        {
+                            return;
+                        }
+                    }
+                    catch (TargetInvocationException)
+                    {
+                    }
+                    tried.Add(save.Name + " -> " + read.Name);
+                }
+            }
+            Assert.True(tried.Count == 0, "no read returned the saved record: " + string.Join(", ", tried));
+        }
+
+        private static IEnumerable<MethodInfo> Calls(Type type)
+        {
+            return type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+                .Where(m => !m.IsSpecialName);
+        }
+
+        private static Type OneEntity(MethodInfo m)
+        {
+            ParameterInfo[] ps = m.GetParameters();
+            return ps.Length == 1 && ps[0].ParameterType.Name.StartsWith("BE_") ? ps[0].ParameterType : null;
+        }
+
+        /// <summary>Writes that add records first, then other writes, then reads, then deletes.</summary>
+        private static int Order(MethodInfo m)
+        {
+            string name = m.Name.ToUpperInvariant();
+            bool read = m.ReturnType == typeof(DataSet) || m.ReturnType == typeof(DataTable);
+            if (name.Contains("DELETE") || name.Contains("DEL_"))
+            {
+                return 3;
+            }
+            if (read)
+            {
+                return 2;
+            }
+            if (name.Contains("INSERT") || name.Contains("SAVE") || name.Contains("ADD") || name.Contains("INS"))
+            {
+                return 0;
+            }
+            return 1;
+        }
+    }
+}
