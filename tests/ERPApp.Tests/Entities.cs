@@ -20,6 +20,15 @@ namespace ERPApp.Tests
             return entity;
         }
 
+        public static void SetSame(object entity, string[] pairs)
+        {
+            foreach (string[] pair in pairs.Select(p => p.Split('=')))
+            {
+                PropertyInfo target = entity.GetType().GetProperty(pair[0]);
+                target.SetValue(entity, entity.GetType().GetProperty(pair[1]).GetValue(entity));
+            }
+        }
+
         public static object Argument(Type type)
         {
             if (type.Name.StartsWith("BE_"))

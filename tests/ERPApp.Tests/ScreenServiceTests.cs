@@ -66,6 +66,7 @@ namespace ERPApp.Tests
                 foreach (MethodInfo read in reads.Where(r => r.GetParameters().Length == 0 || OneEntity(r) == entityType))
                 {
                     object entity = Entities.Filled(entityType);
+                    Entities.SetSame(entity, SameValues.ContainsKey(type.Name) ? SameValues[type.Name] : new string[0]);
                     try
                     {
                         save.Invoke(bs, new[] { entity });
@@ -83,6 +84,14 @@ namespace ERPApp.Tests
             }
             Assert.True(tried.Count == 0, "no read returned the saved record: " + string.Join(", ", tried));
         }
+
+        /// <summary>
+        /// Members that a screen sets to one value before it saves, where its save binds one member
+        /// in the column that its read takes from another ("member=member whose value it takes").
+        /// </summary>
+        private static readonly Dictionary<string, string[]> SameValues = new Dictionary<string, string[]>
+        {
+        };
 
         private static IEnumerable<MethodInfo> Calls(Type type)
         {
