@@ -251,7 +251,7 @@ namespace ERPApp.DAL
                  objSqlHelper.CreateInParameter("PI_LAST_UPDATED_BY", objBE_FIN_AR_INVOICE_LINES.LAST_UPDATED_BY);
                  objSqlHelper.CreateInParameter("PI_LAST_UPDATE_DATE", objBE_FIN_AR_INVOICE_LINES.LAST_UPDATE_DATE);
                  objSqlHelper.CreateInParameter("PI_OD_INT_INV_REF_ID", objBE_FIN_AR_INVOICE_LINES.OD_INT_INV_REF_ID);
-                 objSqlHelper.CreateInParameter("PI_DIVISION_ID", objBE_FIN_AR_INVOICE_LINES.SO_LINE_ID);
+                 objSqlHelper.CreateInParameter("PI_DIVISION_ID", objBE_FIN_AR_INVOICE_LINES.DIVISION_ID);
                  // Returns the string from ExecuteNonquery as it comes back. Any failure raised by
                  // the provider propagates through the catch block below.
                  string str = objSqlHelper.ExecuteNonquery("FIN_AR_INVOICE_LINES_PKG.FIN_AR_INV_LINES_PORT_PRC");
