@@ -91,6 +91,10 @@ namespace ERPApp.Tests
         /// </summary>
         private static readonly Dictionary<string, string[]> SameValues = new Dictionary<string, string[]>
         {
+            { "BS_FIN_AR_INVOICE_LINES", new[] { "AR_INV_DOC_NUM=AR_INV_HEADER_ID" } },
+            { "BS_HRM_ATTENDANCE_DETAILS", new[] { "DATE=ATTENDANCE_DATE" } },
+            { "BS_MFG_TLS_TOOL_HEADERS", new[] { "tool_code=TOOL_CODE" } },
+            { "BS_PUR_ROFS_SUPPLIER_TERMS", new[] { "ROFS_SUPPLIER_TERM_ID=OFS_HEADER_ID" } },
         };
 
         private static IEnumerable<MethodInfo> Calls(Type type)
