@@ -29,6 +29,8 @@ namespace Oracle.DataAccess.Client
             public readonly List<string> Columns = new List<string>();
             /// <summary>The last number handed out as a key; like a sequence, a rollback keeps it.</summary>
             public long Last;
+            /// <summary>Set once a package of the table's name has run; a table only OracleBulkCopy fills has none.</summary>
+            public bool Packaged;
         }
 
         private enum Op { Read, Insert, Update, Delete }
@@ -88,7 +90,13 @@ namespace Oracle.DataAccess.Client
 
             lock (this)
             {
-                Table table = TableNamed(tableName);
+                // A procedure named after a table that only bulk copies fill works on that table
+                // (PUR_PO_HEADERS_PKG.PUR_BOQ_LINES_GT_DET_PRC reads PUR_BOQ_LINES).
+                string procedure = parts[parts.Length - 1].Trim().ToUpperInvariant();
+                string loaded = _tables.Where(t => !t.Value.Packaged && procedure.StartsWith(t.Key.ToUpperInvariant() + "_"))
+                    .Select(t => t.Key).OrderByDescending(t => t.Length).FirstOrDefault();
+                Table table = TableNamed(loaded ?? tableName);
+                table.Packaged |= loaded == null;
                 string reply, number;
                 written = 0;
                 if (op == Op.Insert)
