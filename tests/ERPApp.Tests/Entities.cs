@@ -25,7 +25,7 @@ namespace ERPApp.Tests
             foreach (string[] pair in pairs.Select(p => p.Split('=')))
             {
                 PropertyInfo target = entity.GetType().GetProperty(pair[0]);
-                target.SetValue(entity, entity.GetType().GetProperty(pair[1]).GetValue(entity));
+                target.SetValue(entity, pair[1].StartsWith("'") ? pair[1].Trim('\'') : entity.GetType().GetProperty(pair[1]).GetValue(entity));
             }
         }
 

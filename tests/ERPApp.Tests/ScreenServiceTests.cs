@@ -87,13 +87,18 @@ namespace ERPApp.Tests
 
         /// <summary>
         /// Members that a screen sets to one value before it saves, where its save binds one member
-        /// in the column that its read takes from another ("member=member whose value it takes").
+        /// in the column that its read takes from another ("member=member whose value it takes"), or
+        /// where its save binds a fixed value in the column of a member ("member='value'").
         /// </summary>
         private static readonly Dictionary<string, string[]> SameValues = new Dictionary<string, string[]>
         {
             { "BS_FIN_AR_INVOICE_LINES", new[] { "AR_INV_DOC_NUM=AR_INV_HEADER_ID" } },
+            { "BS_FIN_AR_INV_TAX_LINES", new[] { "AR_INV_DOC_NUM=AR_INV_HEADER_ID" } },
             { "BS_HRM_ATTENDANCE_DETAILS", new[] { "DATE=ATTENDANCE_DATE" } },
             { "BS_MFG_TLS_TOOL_HEADERS", new[] { "tool_code=TOOL_CODE" } },
+            { "BS_MKT_FG_ALLOCATIONS", new[] { "LOAD_ALLOCATION_FLG='N'" } },
+            { "BS_MKT_PI_TAX_HEADERS", new[] { "PI_TAX_ID=PI_HEADER_ID" } },
+            { "BS_PUR_OFS_LINE_REMARKS", new[] { "REMARK_ID=OFS_HEADER_ID" } },
             { "BS_PUR_ROFS_SUPPLIER_TERMS", new[] { "ROFS_SUPPLIER_TERM_ID=OFS_HEADER_ID" } },
         };
 
