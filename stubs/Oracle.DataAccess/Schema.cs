@@ -56,13 +56,14 @@ namespace Oracle.DataAccess.Client
 
         /// <summary>
         /// Runs PACKAGE_PKG.PROC on table PACKAGE (a name without a package is its table up to its
-        /// verb). In-parameters, less PI_ or P_, are the columns. Run through the data adapter with
-        /// a ref cursor the call is a read; otherwise the name says what it does: a delete word,
-        /// else an update word, else an insert word, else a state change such as APPROVE or CANCEL
-        /// (an update), else a read. Writes find their rows by a key: the first ..._ID in-parameter
-        /// that is not a division or company id, or for updates and deletes that lack one the
-        /// first ..._NUMBER, _NO, _NUM or _CODE. Each cursor and XmlType output gets the rows
-        /// equal to every non-empty in-parameter that names a column; PO_RETCODE gets the reply.
+        /// verb). In-parameters, less PI_, P_ or (in the foundry packages) FO_, are the columns.
+        /// Run through the data adapter with a ref cursor the call is a read; otherwise the name
+        /// says what it does: a delete word, else an update word, else an insert word, else a
+        /// state change such as APPROVE or CANCEL (an update), else a read. Writes find their rows
+        /// by a key: the first ..._ID in-parameter that is not a division or company id, or for
+        /// updates and deletes that lack one the first ..._NUMBER, _NO, _NUM or _CODE. Each cursor
+        /// and XmlType output gets the rows equal to every non-empty in-parameter that names a
+        /// column; PO_RETCODE gets the reply.
         /// </summary>
         internal List<DataTable> Run(OracleCommand command, bool fill, List<Action> undo, out int written)
         {
@@ -323,7 +324,7 @@ namespace Oracle.DataAccess.Client
         private static string Column(string name)
         {
             string c = Clean(name);
-            return c.StartsWith("PI_") ? c.Substring(3) : c.StartsWith("P_") ? c.Substring(2) : c;
+            return c.StartsWith("PI_") || c.StartsWith("FO_") ? c.Substring(3) : c.StartsWith("P_") ? c.Substring(2) : c;
         }
 
         /// <summary>What is kept of a value: null for DBNull, null or "", bytes as they are, else
