@@ -91,6 +91,8 @@ namespace ERPApp.Tests
         /// </summary>
         private static readonly Dictionary<string, string[]> SameValues = new Dictionary<string, string[]>
         {
+            { "BS_FIN_REPORTS", new[] { "Account_Code=ACCOUNT_CODE" } },
+            { "BS_MKT_EXCISE_ENTRY", new[] { "ITEM_EXCISE_TYPE=EXCISE_TYPE_ID" } },
         };
 
         private static IEnumerable<MethodInfo> Calls(Type type)
