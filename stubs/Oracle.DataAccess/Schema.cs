@@ -56,7 +56,7 @@ namespace Oracle.DataAccess.Client
 
         /// <summary>
         /// Runs PACKAGE_PKG.PROC on table PACKAGE (a name without a package is its table up to its
-        /// verb). In-parameters, less PI_, P_ or (in the foundry packages) FO_, are the columns.
+        /// verb). In-parameters, less PI_, P_, or FO_ and PAR (foundry, excise), are the columns.
         /// Run through the data adapter with a ref cursor the call is a read; otherwise the name
         /// says what it does: a delete word, else an update word, else an insert word, else a
         /// state change such as APPROVE or CANCEL (an update), else a read. Writes find their rows
@@ -324,7 +324,7 @@ namespace Oracle.DataAccess.Client
         private static string Column(string name)
         {
             string c = Clean(name);
-            return c.StartsWith("PI_") || c.StartsWith("FO_") ? c.Substring(3) : c.StartsWith("P_") ? c.Substring(2) : c;
+            return Regex.Replace(c, "^(PI_|P_|FO_|PAR)", "");
         }
 
         /// <summary>What is kept of a value: null for DBNull, null or "", bytes as they are, else

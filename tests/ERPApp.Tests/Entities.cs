@@ -43,6 +43,11 @@ namespace ERPApp.Tests
             next++;
             if (type == typeof(string))
             {
+                if (name == "TIME_IN" || name == "TIME_OUT")
+                {
+                    // a clock time that reads the same day-first or month-first
+                    return new DateTime(2024, next % 12 + 1, next % 12 + 1, next % 24, next % 60, 0).ToString("dd/MM/yyyy HH:mm", System.Globalization.CultureInfo.InvariantCulture);
+                }
                 return name.ToUpperInvariant().Contains("DATE") ? DateTime.Today.AddDays(next % 300).ToString("dd-MMM-yyyy") : next.ToString();
             }
             if (type == typeof(byte[]))
@@ -81,11 +86,12 @@ namespace ERPApp.Tests
                     bool differs = false;
                     foreach (PropertyInfo p in props)
                     {
-                        if (!table.Columns.Contains(p.Name) || row[p.Name] == DBNull.Value || p.Name.EndsWith("ID"))
+                        string column = !table.Columns.Contains(p.Name) && p.Name.StartsWith("PI_") ? p.Name.Substring(3) : p.Name;
+                        if (!table.Columns.Contains(column) || row[column] == DBNull.Value || p.Name.EndsWith("ID"))
                         {
                             continue;
                         }
-                        if (row[p.Name].ToString() == (string)p.GetValue(entity))
+                        if (row[column].ToString() == (string)p.GetValue(entity))
                         {
                             same++;
                         }
