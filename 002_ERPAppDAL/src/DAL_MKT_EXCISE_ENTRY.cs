@@ -63,9 +63,7 @@ namespace ERPApp.DAL
             objSqlHelper.ClearParameters();
             try
             {
-                // The division value comes from the class-level entity field, not from the
-                // argument.
-                objSqlHelper.CreateInParameter("PARDIVISION", objbe_Mkt_Excise_Entry.DIVISION_ID);
+                objSqlHelper.CreateInParameter("PARDIVISION", objBE_MKT_EXCISE_ENTRY.DIVISION_ID);
                 objSqlHelper.CreateInParameter("PARENTRY_DATE", objBE_MKT_EXCISE_ENTRY.ENTRY_DATE);
                 objSqlHelper.CreateInParameter("PARINVOICE_NO", objBE_MKT_EXCISE_ENTRY.INVOICE_NO);
                 objSqlHelper.CreateInParameter("PARINVOICE_DATE", objBE_MKT_EXCISE_ENTRY.INVOICE_DATE);
@@ -242,8 +240,7 @@ namespace ERPApp.DAL
             objSqlHelper.ClearParameters();
             try
             {
-                // The division value comes from the class-level entity field, as in the insert.
-                objSqlHelper.CreateInParameter("PARDIVISION", objbe_Mkt_Excise_Entry.DIVISION_ID);
+                objSqlHelper.CreateInParameter("PARDIVISION", objBE_MKT_EXCISE_ENTRY.DIVISION_ID);
                 objSqlHelper.CreateInParameter("PARENTRY_DATE", objBE_MKT_EXCISE_ENTRY.ENTRY_DATE);
                 objSqlHelper.CreateInParameter("PARINVOICE_NO", objBE_MKT_EXCISE_ENTRY.INVOICE_NO);
                 objSqlHelper.CreateInParameter("PARINVOICE_DATE", objBE_MKT_EXCISE_ENTRY.INVOICE_DATE);
