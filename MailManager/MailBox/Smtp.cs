@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Net.Mail;
 using System.Text;
@@ -22,6 +23,12 @@ namespace MailManager.MailBox
                 foreach (Recipient.Data recipient in cc ?? new List<Recipient.Data>())
                 {
                     message.CC.Add(recipient.Address);
+                }
+                // SmtpClient of .NET Framework refuses a mail without recipients; Mono's would send it
+                // to nobody without a word.
+                if (message.To.Count == 0 && message.CC.Count == 0)
+                {
+                    throw new InvalidOperationException("A recipient must be specified.");
                 }
                 message.Subject = subject;
                 message.Body = body;
