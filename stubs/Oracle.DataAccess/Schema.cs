@@ -106,7 +106,12 @@ namespace Oracle.DataAccess.Client
                     Row row = new Row { Key = key };
                     foreach (string c in columns)
                         row.Values[c] = given[c];
-                    if (Text(row, key) == "")
+                    // The packages number their tables' own ids from sequences (callers send "1"),
+                    // so an own id that a row has is renewed: one whose words less _ID, two or
+                    // more, stand in the table's name (COST_CENTER_ID of FIN_COST_CENTER).
+                    string stem = Regex.Replace(key, "_ID$", "");
+                    if (Text(row, key) == "" || (stem.Contains("_") && tableName.Contains(stem)
+                        && table.Rows.Any(r => Text(r, key) == Text(row, key))))
                     {
                         table.Last = Math.Max(table.Last, table.Rows.Select(r => Number(Text(r, key))).DefaultIfEmpty(0).Max()) + 1;
                         row.Values[key] = table.Last.ToString(CultureInfo.InvariantCulture);
