@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 
 namespace ERPApp.Tests
 {
@@ -81,11 +82,13 @@ namespace ERPApp.Tests
                     bool differs = false;
                     foreach (PropertyInfo p in props)
                     {
-                        if (!table.Columns.Contains(p.Name) || row[p.Name] == DBNull.Value || p.Name.EndsWith("ID"))
+                        // A member named like its parameter (PI_X) is column X, as the schema names it.
+                        string column = table.Columns.Contains(p.Name) ? p.Name : Regex.Replace(p.Name, "^PI?_", "");
+                        if (!table.Columns.Contains(column) || row[column] == DBNull.Value || p.Name.EndsWith("ID"))
                         {
                             continue;
                         }
-                        if (row[p.Name].ToString() == (string)p.GetValue(entity))
+                        if (row[column].ToString() == (string)p.GetValue(entity))
                         {
                             same++;
                         }

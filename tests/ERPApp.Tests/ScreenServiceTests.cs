@@ -91,6 +91,9 @@ namespace ERPApp.Tests
         /// </summary>
         private static readonly Dictionary<string, string[]> SameValues = new Dictionary<string, string[]>
         {
+            { "BS_MFG_TESTCERTIFICATE_HEADERS", new[] { "TC_HEADER_ID=SLIP_HEADER_ID" } },
+            { "BS_MKT_BAR_CODE_PACKING", new[] { "LOAD_SLIP_REF_NUM=ATTRIBUTE2" } },
+            { "BS_PMS_PROJECT_SUBTASKS", new[] { "SUBTASK_ID=TASK_ID" } },
         };
 
         private static IEnumerable<MethodInfo> Calls(Type type)
