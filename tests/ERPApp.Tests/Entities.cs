@@ -67,7 +67,7 @@ namespace ERPApp.Tests
 
         /// <summary>
         /// True when some table of a read result has a row whose columns named like the entity's
-        /// members all hold the entity's values (keys the schema numbers itself aside).
+        /// members all hold the entity's values (an id may hold a key the schema numbered itself).
         /// </summary>
         public static bool HoldsRowOf(object result, object entity)
         {
@@ -84,15 +84,18 @@ namespace ERPApp.Tests
                     {
                         // A member named like its parameter (PI_X) is column X, as the schema names it.
                         string column = table.Columns.Contains(p.Name) ? p.Name : Regex.Replace(p.Name, "^PI?_", "");
-                        if (!table.Columns.Contains(column) || row[column] == DBNull.Value || p.Name.EndsWith("ID"))
+                        if (!table.Columns.Contains(column) || row[column] == DBNull.Value)
                         {
                             continue;
                         }
-                        if (row[column].ToString() == (string)p.GetValue(entity))
+                        // An id that differs counts only when it holds another member's value.
+                        bool id = p.Name.EndsWith("ID");
+                        string held = row[column].ToString();
+                        if (held == (string)p.GetValue(entity))
                         {
-                            same++;
+                            same += id ? 0 : 1;
                         }
-                        else
+                        else if (!id || props.Any(o => held == (string)o.GetValue(entity)))
                         {
                             differs = true;
                         }

@@ -91,6 +91,7 @@ namespace ERPApp.Tests
         /// </summary>
         private static readonly Dictionary<string, string[]> SameValues = new Dictionary<string, string[]>
         {
+            { "BS_FIN_DIS_GROUPS", new[] { "DISCOUNT_ID=COMPANY_ID" } },
             { "BS_MFG_TESTCERTIFICATE_HEADERS", new[] { "TC_HEADER_ID=SLIP_HEADER_ID" } },
             { "BS_MKT_BAR_CODE_PACKING", new[] { "LOAD_SLIP_REF_NUM=ATTRIBUTE2" } },
             { "BS_PMS_PROJECT_SUBTASKS", new[] { "SUBTASK_ID=TASK_ID" } },
