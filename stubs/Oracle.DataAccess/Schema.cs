@@ -58,8 +58,9 @@ namespace Oracle.DataAccess.Client
         /// Runs PACKAGE_PKG.PROC on table PACKAGE (a name without a package is its table up to its
         /// verb). In-parameters, less PI_, P_, or FO_ and PAR (foundry, excise), are the columns.
         /// Run through the data adapter with a ref cursor the call is a read; otherwise the name
-        /// says what it does: a delete word, else an update word, else an insert word, else a
-        /// state change such as APPROVE or CANCEL (an update), else a read. Writes find their rows
+        /// says what it does: a delete word, else an update word, else an insert word, else
+        /// HISTORY (an insert), else a state change such as APPROVE or CANCEL (an update), else a
+        /// read. Writes find their rows
         /// by a key: the first ..._ID in-parameter that is not a division or company id, or for
         /// updates and deletes that lack one the first ..._NUMBER, _NO, _NUM or _CODE. Each cursor
         /// and XmlType output gets the rows equal to every non-empty in-parameter that names a
@@ -281,6 +282,10 @@ namespace Oracle.DataAccess.Client
                 if (verb != null)
                     return op;
             }
+            // A history procedure run without a cursor records a row (mkt_price_history_prc).
+            verb = words.FirstOrDefault(w => w == "HISTORY");
+            if (verb != null)
+                return Op.Insert;
             verb = words.FirstOrDefault(w => StateWords.Contains(w));
             return verb != null ? Op.Update : Op.Read;
         }

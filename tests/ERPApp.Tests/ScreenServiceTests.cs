@@ -97,14 +97,18 @@ namespace ERPApp.Tests
         private static readonly Dictionary<string, string[]> SameValues = new Dictionary<string, string[]>
         {
             { "BS_FIN_AP_PMNT_HEADERS", new[] { "INVTYPE='NONURD'" } },
-            { "BS_FIN_AR_INVOICE_LINES", new[] { "AR_INV_DOC_NUM=AR_INV_HEADER_ID" } },
             { "BS_FIN_AR_INV_TAX_LINES", new[] { "AR_INV_DOC_NUM=AR_INV_HEADER_ID" } },
+            { "BS_FIN_AR_INVOICE_LINES", new[] { "AR_INV_DOC_NUM=AR_INV_HEADER_ID" } },
+            { "BS_FIN_DIS_GROUPS", new[] { "DISCOUNT_ID=COMPANY_ID" } },
             { "BS_FIN_REPORTS", new[] { "Account_Code=ACCOUNT_CODE" } },
             { "BS_HRM_ATTENDANCE_DETAILS", new[] { "DATE=ATTENDANCE_DATE" } },
+            { "BS_MFG_TESTCERTIFICATE_HEADERS", new[] { "TC_HEADER_ID=SLIP_HEADER_ID" } },
             { "BS_MFG_TLS_TOOL_HEADERS", new[] { "tool_code=TOOL_CODE" } },
+            { "BS_MKT_BAR_CODE_PACKING", new[] { "LOAD_SLIP_REF_NUM=ATTRIBUTE2" } },
             { "BS_MKT_EXCISE_ENTRY", new[] { "ITEM_EXCISE_TYPE=EXCISE_TYPE_ID" } },
             { "BS_MKT_FG_ALLOCATIONS", new[] { "LOAD_ALLOCATION_FLG='N'" } },
             { "BS_MKT_PI_TAX_HEADERS", new[] { "PI_TAX_ID=PI_HEADER_ID" } },
+            { "BS_PMS_PROJECT_SUBTASKS", new[] { "SUBTASK_ID=TASK_ID" } },
             { "BS_PUR_OFS_LINE_REMARKS", new[] { "REMARK_ID=OFS_HEADER_ID" } },
             { "BS_PUR_ROFS_SUPPLIER_TERMS", new[] { "ROFS_SUPPLIER_TERM_ID=OFS_HEADER_ID" } },
         };
