@@ -104,7 +104,7 @@ namespace ERPApp.BAL
         public DataSet COM_LOOKUP_VAL_SELTYPECODE_PRC(BE_COM_LOOKUP_VALUES objBE_COM_LOOKUP_VALUES)
         {
             DataSet ds = new DataSet();
-            ds.Tables.Add(new Server().GetCommonLookupDataBy_Type_Id(objBE_COM_LOOKUP_VALUES.LOOKUP_TYPE_ID));
+            ds.Tables.Add(new Server().GetCommonLookupDataBy_Type_Code(objBE_COM_LOOKUP_VALUES.LOOKUP_TYPE_CODE));
             return ds;  
         }
         #endregion COM_LOOKUP_VAL_SELTYPECODE_PRC
