@@ -27,11 +27,12 @@ namespace ERPApp.DAL
         /// </summary>
         public string ADM_FRT_VEG_GP_HDRInsert(BE_ADM_FRT_VEG_GP objBE_ADM_FRT_VEG_GP)
         {
-            // The helper is shared, so parameters from the previous call must be cleared before
-            // any are added.
-            objSqlHelper.ClearParameters();
+            // The helper is shared, so it is locked for the whole call and the parameters from
+            // the previous call are cleared before any are added.
+            lock (objSqlHelper)
             try
             {
+                objSqlHelper.ClearParameters();
                 // PO_VC_ERRORBUF and PO_RETCODE carry the procedure's error text and return code
                 // back to the helper.
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
@@ -62,9 +63,10 @@ namespace ERPApp.DAL
         /// </summary>
         public string ADM_FRT_VEG_GP_HDRUpdate(BE_ADM_FRT_VEG_GP objBE_ADM_FRT_VEG_GP)
         {
-            objSqlHelper.ClearParameters();
+            lock (objSqlHelper)
             try
             {
+                objSqlHelper.ClearParameters();
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
                 objSqlHelper.CreateInParameter("PI_GP_CODE", objBE_ADM_FRT_VEG_GP.GP_CODE);
@@ -91,9 +93,10 @@ namespace ERPApp.DAL
         /// </summary>
         public string ADM_FRT_VEG_GPInsert(BE_ADM_FRT_VEG_GP objBE_ADM_FRT_VEG_GP)
         {
-            objSqlHelper.ClearParameters();
+            lock (objSqlHelper)
             try
             {
+                objSqlHelper.ClearParameters();
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
                 objSqlHelper.CreateInParameter("PI_SO_HEADER_ID", objBE_ADM_FRT_VEG_GP.GP_HEADER_ID);
@@ -119,9 +122,10 @@ namespace ERPApp.DAL
         /// </summary>
         public string ADM_FRT_VEG_GPUpdate(BE_ADM_FRT_VEG_GP objBE_ADM_FRT_VEG_GP)
         {
-            objSqlHelper.ClearParameters();
+            lock (objSqlHelper)
             try
             {
+                objSqlHelper.ClearParameters();
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
                 objSqlHelper.CreateInParameter("PI_GP_LINE_ID", objBE_ADM_FRT_VEG_GP.GP_LINE_ID);
@@ -147,9 +151,10 @@ namespace ERPApp.DAL
         /// </summary>
         public string ADM_FRT_VEG_GPDelete(BE_ADM_FRT_VEG_GP objBE_ADM_FRT_VEG_GP)
         {
-            objSqlHelper.ClearParameters();
+            lock (objSqlHelper)
             try
             {
+                objSqlHelper.ClearParameters();
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
                 objSqlHelper.CreateInParameter("PI_GP_LINE_ID", objBE_ADM_FRT_VEG_GP.GP_LINE_ID);
@@ -200,6 +205,7 @@ namespace ERPApp.DAL
         /// </summary>
         public DataSet ADM_FRT_VEG_GP_SEL_MAX_PRC(BE_ADM_FRT_VEG_GP objBE_ADM_FRT_VEG_GP)// Select max number from DB
         {
+            SqlHelperNonStatic objSqlHelper = new SqlHelperNonStatic();
             objSqlHelper.ClearParameters();
             ds = new DataSet();
             try
@@ -225,6 +231,7 @@ namespace ERPApp.DAL
         /// </summary>
         public DataSet MKT_SO_SEL_ORDERNO_PRC(BE_ADM_FRT_VEG_GP objBE_ADM_FRT_VEG_GP)
         {
+            SqlHelperNonStatic objSqlHelper = new SqlHelperNonStatic();
             objSqlHelper.ClearParameters();
             ds = new DataSet();
             try
@@ -249,6 +256,7 @@ namespace ERPApp.DAL
         /// </summary>
         public DataSet MKT_COPY_SO_SEL_ORDERNO_PRC(BE_ADM_FRT_VEG_GP objBE_ADM_FRT_VEG_GP)// Copy previous From order.
         {
+            SqlHelperNonStatic objSqlHelper = new SqlHelperNonStatic();
             objSqlHelper.ClearParameters();
             ds = new DataSet();
             try
