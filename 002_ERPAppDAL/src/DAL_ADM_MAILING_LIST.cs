@@ -44,10 +44,9 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateInParameter("pTransactionType", objBE_ADM_MAILING_LIST.Transaction_Type);
                 objSqlHelper.CreateInParameter("pMailId", objBE_ADM_MAILING_LIST.MAIL_ID);
 
-                // Both XML values are bound under the same name pXMLHEADER; what the procedure
-                // receives then depends on how the helper treats a duplicate name.
+                // Header XML is bound as pXMLHEADER and line XML as pXMLLINES.
                 objSqlHelper.CreateParameter_XmlType("pXMLHEADER", objBE_ADM_MAILING_LIST.xmlH);
-                objSqlHelper.CreateParameter_XmlType("pXMLHEADER", objBE_ADM_MAILING_LIST.xmll);
+                objSqlHelper.CreateParameter_XmlType("pXMLLINES", objBE_ADM_MAILING_LIST.xmll);
 
                 string result = objSqlHelper.ExecuteNonquery("ADM_MAILING_LIST_PKG.ADM_MAIL_INSERT");
                 objSqlHelper.Commit();
