@@ -857,7 +857,7 @@ namespace ERPApp.DAL
                 SqlHelper.CreateInParameter("PI_TO_FIS_DATE", objBE_ADM_VHLMOVE_HEADERS.LAST_UPDATE_DATE);
                 SqlHelper.CreateInParameter("PI_EMPLOYEE_ID", objBE_ADM_VHLMOVE_HEADERS.EMPLOYEE_ID);
                 SqlHelper.CreateInParameter("PI_EMPLOYEE_TYPE", objBE_ADM_VHLMOVE_HEADERS.MOVE_STATUS);
-                SqlHelper.CreateInParameter("PI_REQUEST_TYPE)", objBE_ADM_VHLMOVE_HEADERS.REQUEST_TYPE);
+                SqlHelper.CreateInParameter("PI_REQUEST_TYPE", objBE_ADM_VHLMOVE_HEADERS.REQUEST_TYPE);
                 SqlHelper.CreateCursorParameter(DALConstants.PO_REFCURSOR, DALConstants.PO_REFCURSOR);
                 return SqlHelper.ExecuteQuery("ADM_REPORTS_PKG.ADM_VHL_EMP_USAGE_RPT_PRC");
             }
