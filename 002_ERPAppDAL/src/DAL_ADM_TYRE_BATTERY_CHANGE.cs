@@ -113,8 +113,8 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateInParameter("PI_REAR_TYRE_NUMBER", objBE_ADM_TYRE_BATTERY_CHANGE.REAR_TYRE_NUMBER);
                 objSqlHelper.CreateInParameter("PI_FRONT_TYRE_NAME", objBE_ADM_TYRE_BATTERY_CHANGE.FRONT_TYRE_NAME);
                 objSqlHelper.CreateInParameter("PI_REAR_TYRE_NAME", objBE_ADM_TYRE_BATTERY_CHANGE.REAR_TYRE_NAME);
-                objSqlHelper.CreateInParameter("PI_FRONT_TUBE", objBE_ADM_TYRE_BATTERY_CHANGE.FRONT_TYRE);
-                objSqlHelper.CreateInParameter("PI_REAR_TUBE", objBE_ADM_TYRE_BATTERY_CHANGE.REAR_TYRE);
+                objSqlHelper.CreateInParameter("PI_FRONT_TYRE", objBE_ADM_TYRE_BATTERY_CHANGE.FRONT_TYRE);
+                objSqlHelper.CreateInParameter("PI_REAR_TYRE", objBE_ADM_TYRE_BATTERY_CHANGE.REAR_TYRE);
                 objSqlHelper.CreateInParameter("PI_FRONT_TUBE", objBE_ADM_TYRE_BATTERY_CHANGE.FRONT_TUBE);
                 objSqlHelper.CreateInParameter("PI_REAR_TUBE", objBE_ADM_TYRE_BATTERY_CHANGE.REAR_TUBE);
                 objSqlHelper.CreateInParameter("PI_BATTERY_NUMBER", objBE_ADM_TYRE_BATTERY_CHANGE.BATTERY_NUMBER);
