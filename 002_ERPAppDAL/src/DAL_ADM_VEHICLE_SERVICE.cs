@@ -16,9 +16,10 @@ namespace ERPApp.DAL
         public string Save_VehicleService(BE_ADM_VEHICLE_SERVICE objBE_ADM_VEHICLE_SERVICE)
         {
             string result = string.Empty;
-            objSqlHelper.ClearParameters();
+            lock (objSqlHelper)
             try
             {
+                objSqlHelper.ClearParameters();
                 // This class names its error buffer ERROR_BUF, whereas the other classes use
                 // PO_VC_ERRORBUF. The name has to match the procedure's parameter.
                 objSqlHelper.CreateOutParameter("ERROR_BUF", "OUT1");
@@ -50,6 +51,7 @@ namespace ERPApp.DAL
         public DataTable Get_BY_VehicleService(BE_ADM_VEHICLE_SERVICE objBE_ADM_VEHICLE_SERVICE)
         {
             DataSet Ds = new DataSet();
+            lock (objSqlHelper)
             try
             {
                 // Reads in this class clear the shared helper themselves because it keeps
@@ -73,6 +75,7 @@ namespace ERPApp.DAL
         public DataTable Get_All_VehicleService(BE_ADM_VEHICLE_SERVICE objBE_ADM_VEHICLE_SERVICE)
         {
             DataSet Ds = new DataSet();
+            lock (objSqlHelper)
             try
             {
                 objSqlHelper.ClearParameters();
@@ -89,6 +92,7 @@ namespace ERPApp.DAL
         public DataTable ShowAll_Vehicle_From_VehicleMST(BE_ADM_VEHICLE_SERVICE objBE_ADM_VEHICLE_SERVICE)
         {
             DataSet Ds = new DataSet();
+            lock (objSqlHelper)
             try
             {
                 objSqlHelper.ClearParameters();
@@ -109,9 +113,10 @@ namespace ERPApp.DAL
         {
 
             string result = string.Empty;
-            objSqlHelper.ClearParameters();
+            lock (objSqlHelper)
             try
             {
+                objSqlHelper.ClearParameters();
                 objSqlHelper.CreateOutParameter("ERROR_BUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
 
