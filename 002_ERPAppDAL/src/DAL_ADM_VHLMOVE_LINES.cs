@@ -23,6 +23,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string ADM_VHLMOVE_LINESInsert(BE_ADM_VHLMOVE_LINES objBE_ADM_VHLMOVE_LINES)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
 
             try
@@ -52,6 +54,7 @@ namespace ERPApp.DAL
             }
             catch (Exception)
             { throw; }
+            }
 
         }
         /// <summary>
@@ -60,6 +63,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string ADM_VHLMOVE_LINESUpdate(BE_ADM_VHLMOVE_LINES objBE_ADM_VHLMOVE_LINES)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
 
             try
@@ -87,6 +92,7 @@ namespace ERPApp.DAL
             }
             catch (Exception)
             { throw; }
+            }
 
         }
         /// <summary>
@@ -94,6 +100,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string ADM_VHLMOVE_LINESDelete(BE_ADM_VHLMOVE_LINES objBE_ADM_VHLMOVE_LINES)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
 
             try
@@ -107,6 +115,7 @@ namespace ERPApp.DAL
             }
             catch (Exception)
             { throw; }
+            }
 
         }
         /// <summary>
