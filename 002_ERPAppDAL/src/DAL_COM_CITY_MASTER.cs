@@ -26,6 +26,8 @@ namespace ERPApp.DAL
         {
             // Clearing must precede the new parameters, or leftovers from another call would go to
             // this procedure.
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -49,6 +51,7 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            }
         }
         #endregion
 
@@ -60,6 +63,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string COM_CITY_MASTERUpdate(BE_COM_CITY_MASTER objBE_COM_CITY_MASTER)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -79,6 +84,7 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            }
         }
         #endregion
 
@@ -89,6 +95,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string COM_CITY_MASTERDelete(BE_COM_CITY_MASTER objBE_COM_CITY_MASTER)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -102,6 +110,7 @@ namespace ERPApp.DAL
             catch (Exception)
             {
                 throw;
+            }
             }
         }
 
