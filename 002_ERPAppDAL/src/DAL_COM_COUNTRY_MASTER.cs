@@ -26,6 +26,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string COM_COUNTRY_MASTERInsert(BE_COM_COUNTRY_MASTER objBE_COM_COUNTRY_MASTER)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -47,6 +49,7 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            }
         }
 
         /// <summary>
@@ -55,6 +58,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string COM_COUNTRY_MASTERUpdate(BE_COM_COUNTRY_MASTER objBE_COM_COUNTRY_MASTER)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -73,6 +78,7 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            }
         }
 
         /// <summary>
@@ -80,6 +86,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string COM_COUNTRY_MASTERDelete(BE_COM_COUNTRY_MASTER objBE_COM_COUNTRY_MASTER)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -93,6 +101,7 @@ namespace ERPApp.DAL
             catch (Exception EX)
             {
                 throw;
+            }
             }
         }
 
