@@ -24,7 +24,7 @@ namespace ERPApp.DAL
         /// <summary>
         /// One MailMessage lives for the life of this object and is reused by every SendEmail call;
         /// its From, Subject and Body are overwritten per call, while recipients and attachments
-        /// are cleared only after a successful send.
+        /// are cleared at the start of each call and after a successful send.
         /// </summary>
         private System.Net.Mail.MailMessage mail = new System.Net.Mail.MailMessage();
         private BE_COM_EMAIL_MESSAGES objBE_COM_EMAIL_MESSAGES = new BE_COM_EMAIL_MESSAGES();
@@ -217,6 +217,9 @@ namespace ERPApp.DAL
         {
             try
             {                
+                mail.To.Clear();
+                mail.CC.Clear();
+                mail.Attachments.Clear();
                 mail.From = new MailAddress(EmailFrom);
                 // MailAddressCollection.Add accepts a comma-separated list, so EmailTo and CC may
                 // each hold several addresses.
@@ -248,8 +251,8 @@ namespace ERPApp.DAL
                 SMTP.EnableSsl = false;
                 SMTP.DeliveryMethod = System.Net.Mail.SmtpDeliveryMethod.Network;
                 SMTP.Send(mail);
-                // Recipients and attachments are cleared only after a successful send; if Send
-                // throws they stay on the shared message and are added again by the next call.
+                // Recipients and attachments are cleared after a successful send; each call also
+                // clears them first, so a failed send does not carry them into the next call.
                 mail.To.Clear();
                 mail.CC.Clear();
                 mail.Attachments.Clear();
