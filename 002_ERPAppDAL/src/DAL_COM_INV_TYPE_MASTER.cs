@@ -30,6 +30,8 @@ namespace ERPApp.DAL
         //Insert COM_INV_TYPE_MASTER
         public string COM_INV_TYPE_MASTERInsert(BE_COM_INV_TYPE_MASTER objBE_COM_INV_TYPE_MASTER)
         {
+            lock (objSqlHelper)
+            {
             // Clear first so parameters left over from an earlier call on the shared helper are
             // not sent to this procedure.
             objSqlHelper.ClearParameters();
@@ -74,6 +76,7 @@ namespace ERPApp.DAL
                 // no handling.
                 throw;
             }
+            }
 
         }
 
@@ -81,6 +84,8 @@ namespace ERPApp.DAL
         //Update  COM_INV_TYPE_MASTER
         public string COM_INV_TYPE_MASTERUpdate(BE_COM_INV_TYPE_MASTER objBE_COM_INV_TYPE_MASTER)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -116,6 +121,7 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            }
 
         }
 
@@ -123,6 +129,8 @@ namespace ERPApp.DAL
         //Delete COM_INV_TYPE_MASTER
         public string COM_INV_TYPE_MASTERDelete(BE_COM_INV_TYPE_MASTER objBE_COM_INV_TYPE_MASTER)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -137,6 +145,7 @@ namespace ERPApp.DAL
             catch (Exception ex)
             {
                 throw;
+            }
             }
 
         }
