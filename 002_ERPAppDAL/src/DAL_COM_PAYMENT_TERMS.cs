@@ -27,8 +27,8 @@ namespace ERPApp.DAL
             ds = new DataSet();
             try
             {
-                // The description field is sent under the PI_PT_CODE parameter name.
-                objSqlHelperNonstatic.CreateInParameter("PI_PT_CODE", objBE_COM_PAYMENT_TERMS.PYMT_TERM_DESC);
+                // The term code field is sent under the PI_PT_CODE parameter name.
+                objSqlHelperNonstatic.CreateInParameter("PI_PT_CODE", objBE_COM_PAYMENT_TERMS.PYMT_TERM_CODE);
 
                 objSqlHelperNonstatic.CreateCursorParameter("!VAR!", "!VAR!");
                 ds = objSqlHelperNonstatic.ExecuteQuery("COM_PAYMENT_TERMS_PKG.COM_PAY_TERMS_SEL_SAL_ACCD_PRC");
