@@ -13,8 +13,8 @@ namespace ERPApp.DAL
 	public class DAL_COM_UOM_CONVERSIONS
 	{
 		/// <summary>
-		/// The shared helper instance also holds the parameter list, so the write methods clear it
-		/// before use. Two calls running at the same time on this helper could mix up each other's
+		/// The shared helper instance also holds the parameter list, so the write methods lock it and
+		/// clear it before use. Two calls running at the same time therefore do not mix up each other's
 		/// parameters.
 		/// </summary>
 		private SQLHelper objSqlHelper = SQLHelper.getSQLHelperClassInstance;
@@ -34,6 +34,8 @@ namespace ERPApp.DAL
 			
 			// Clearing has to come first, or parameters left over from an earlier call on the
 			// shared helper would be sent to this procedure.
+			lock (objSqlHelper)
+			{
 			objSqlHelper.ClearParameters();
 			try
 			{
@@ -80,6 +82,7 @@ namespace ERPApp.DAL
 			{
 				throw;
 			}
+			}
 			
 		}
 
@@ -88,6 +91,8 @@ namespace ERPApp.DAL
 			
 			// The update does not send the creation fields, so created-by and creation date are
 			// never changed from here.
+			lock (objSqlHelper)
+			{
 			objSqlHelper.ClearParameters();
 			try
 			{
@@ -128,6 +133,7 @@ namespace ERPApp.DAL
 			{
 				throw;
 			}
+			}
 			
 		}
 
@@ -135,6 +141,8 @@ namespace ERPApp.DAL
 		{
 			
 			// Only the key is sent, and the delete procedure takes no OUT parameters.
+			lock (objSqlHelper)
+			{
 			objSqlHelper.ClearParameters();
 			try
 			{
@@ -150,6 +158,7 @@ namespace ERPApp.DAL
 			catch (Exception)
 			{
 				throw;
+			}
 			}
 			
 		}
@@ -228,6 +237,8 @@ namespace ERPApp.DAL
         public string COM_UOM_GROUP(BE_COM_UOM_CONVERSIONS objBE_COM_UOM_CONVERSIONS)
         {
             
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -242,6 +253,7 @@ namespace ERPApp.DAL
             catch (Exception)
             {
                 throw;
+            }
             }
 
         }
