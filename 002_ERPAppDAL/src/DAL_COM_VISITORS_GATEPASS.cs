@@ -38,8 +38,8 @@ namespace ERPApp.DAL
             string Results;
             try
             {
-                // The code never uses ci. Parsing below follows the thread's current culture, not
-                // en-GB.
+                // ci is used to parse TIME_IN and TIME_OUT as en-GB, whatever the thread's current
+                // culture.
                 CultureInfo ci = new CultureInfo("en-GB");
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
@@ -54,15 +54,14 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateInParameter("PI_VISITOR_CONTACTNO", objBE_COM_VISITORS_GATEPASS.VISITOR_CONTACTNO);
                 objSqlHelper.CreateInParameter("PI_VISITOR_EMAIL", objBE_COM_VISITORS_GATEPASS.VISITOR_EMAIL);
                 objSqlHelper.CreateInParameter("PI_NOOF_VISITORS", objBE_COM_VISITORS_GATEPASS.NOOF_VISITORS);
-                // DateTime.Parse reads TIME_IN in the current culture and throws on null or
-                // unparseable text. Its output is fixed to a text form such as "05/03/2024 14:30",
+                // DateTime.Parse reads TIME_IN in en-GB and throws on null or unparseable text. Its output is fixed to a text form such as "05/03/2024 14:30",
                 // so the procedure must expect day-first text, not a date type.
-                DateTime DTTime = DateTime.Parse(objBE_COM_VISITORS_GATEPASS.TIME_IN);
+                DateTime DTTime = DateTime.Parse(objBE_COM_VISITORS_GATEPASS.TIME_IN, ci);
                 DateIN = DTTime.ToString("dd/MM/yyyy HH:mm", CultureInfo.InvariantCulture);
                 objSqlHelper.CreateInParameter("PI_TIME_IN", DateIN);
                 // TIME_OUT follows the same rule as TIME_IN. An empty departure time makes the
                 // insert throw, so a caller recording only an arrival must still supply a value.
-                DateTime DTTimeOut = DateTime.Parse(objBE_COM_VISITORS_GATEPASS.TIME_OUT);
+                DateTime DTTimeOut = DateTime.Parse(objBE_COM_VISITORS_GATEPASS.TIME_OUT, ci);
                 DateOUT = DTTimeOut.ToString("dd/MM/yyyy HH:mm", CultureInfo.InvariantCulture);
                 objSqlHelper.CreateInParameter("PI_TIME_OUT", DateOUT);
                 objSqlHelper.CreateInParameter("PI_MEET_WHOM", objBE_COM_VISITORS_GATEPASS.MEET_WHOM);
@@ -181,9 +180,9 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateInParameter("PI_LAST_UPDATE_DATE", objBE_COM_VISITORS_GATEPASS.LAST_UPDATE_DATE);
                 objSqlHelper.CreateInParameter("PI_SECURITY_PERSON", objBE_COM_VISITORS_GATEPASS.SECURITY_PERSON);
                 objSqlHelper.CreateInParameter("PI_STATUS", objBE_COM_VISITORS_GATEPASS.STATUS);
-                // This uses the same current-culture parse and "dd/MM/yyyy HH:mm" output as the
-                // insert. A missing TIME_IN throws here.
-                DateTime TIMEin = DateTime.Parse(objBE_COM_VISITORS_GATEPASS.TIME_IN);
+                // This uses the same en-GB parse and "dd/MM/yyyy HH:mm" output as the insert. A
+                // missing TIME_IN throws here.
+                DateTime TIMEin = DateTime.Parse(objBE_COM_VISITORS_GATEPASS.TIME_IN, new CultureInfo("en-GB"));
                 DateIN = TIMEin.ToString("dd/MM/yyyy HH:mm", CultureInfo.InvariantCulture);
                 objSqlHelper.CreateInParameter("PI_TIME_IN", DateIN);
 
@@ -205,9 +204,8 @@ namespace ERPApp.DAL
             {
                 objSqlHelperNonStatic.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelperNonStatic.CreateOutParameter("PO_RETCODE", "OUT2");
-                // PI_DIVISION_ID is sent as the literal text "DIVISION_ID", not as a field of the
-                // argument. Any result therefore depends on how the procedure treats that text.
-                objSqlHelperNonStatic.CreateInParameter("PI_DIVISION_ID", "DIVISION_ID");
+                // PI_DIVISION_ID is sent from the argument's DIVISION_ID field.
+                objSqlHelperNonStatic.CreateInParameter("PI_DIVISION_ID", objBE_COM_VISITORS_GATEPASS.DIVISION_ID);
                 objSqlHelperNonStatic.CreateCursorParameter("!VAR!", "!VAR!");
                 return objSqlHelperNonStatic.ExecuteQuery("COM_VISITORS_GATEPASS_PKG.COM_VISITORS_METWHOM");
             }
@@ -267,9 +265,9 @@ namespace ERPApp.DAL
               
                 objSqlHelper.CreateInParameter("PI_REMARKS_OFFICIAL", objBE_COM_VISITORS_GATEPASS.REMARKS_OFFICIAL);
                 objSqlHelper.CreateInParameter("PI_STATUS", objBE_COM_VISITORS_GATEPASS.STATUS);
-                // TIME_OUT must be parseable in the current culture, or this throws before the
-                // call. It is sent as "dd/MM/yyyy HH:mm" text.
-                DateTime DTTimeOut = DateTime.Parse(objBE_COM_VISITORS_GATEPASS.TIME_OUT);
+                // TIME_OUT must be parseable as en-GB, or this throws before the call. It is sent
+                // as "dd/MM/yyyy HH:mm" text.
+                DateTime DTTimeOut = DateTime.Parse(objBE_COM_VISITORS_GATEPASS.TIME_OUT, new CultureInfo("en-GB"));
                 DateOUT = DTTimeOut.ToString("dd/MM/yyyy HH:mm", CultureInfo.InvariantCulture);
                 objSqlHelper.CreateInParameter("PI_TIME_OUT", DateOUT);
                 objSqlHelper.CreateInParameter("PI_LAST_UPDATED_BY", objBE_COM_VISITORS_GATEPASS.LAST_UPDATED_BY);
