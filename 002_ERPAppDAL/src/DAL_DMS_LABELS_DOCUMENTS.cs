@@ -23,6 +23,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string DMS_LABELS_DOCUMENTSInsert(BE_DMS_LABELS_DOCUMENTS objBE_DMS_LABELS_DOCUMENTS)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -44,6 +46,7 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            }
         }
 
 		/// <summary>
@@ -52,6 +55,8 @@ namespace ERPApp.DAL
 		/// </summary>
 		public string DMS_LABELS_DOCUMENTSUpdate(BE_DMS_LABELS_DOCUMENTS objBE_DMS_LABELS_DOCUMENTS)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -76,6 +81,7 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            }
         }
 
 		/// <summary>
@@ -83,6 +89,8 @@ namespace ERPApp.DAL
 		/// </summary>
 		public string DMS_LABELS_DOCUMENTSDelete(BE_DMS_LABELS_DOCUMENTS objBE_DMS_LABELS_DOCUMENTS)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -100,6 +108,7 @@ namespace ERPApp.DAL
             catch (Exception)
             {
                 throw;
+            }
             }
         }
 
