@@ -124,7 +124,7 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
                 // Only DMS_DOC_ID is needed to delete a document.
                 objSqlHelper.CreateInParameter("PI_DMS_DOC_ID", objBE_DMS_MAIN.DMS_DOC_ID);
-                string result = objSqlHelper.ExecuteNonquery("DMS_MAIN.DMS_MAIN_DELETE_PRC");
+                string result = objSqlHelper.ExecuteNonquery("DMS_MAIN_PKG.DMS_MAIN_DELETE_PRC");
                 return result;
             }
             catch (Exception)
