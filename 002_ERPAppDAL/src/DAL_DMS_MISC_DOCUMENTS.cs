@@ -110,7 +110,7 @@ namespace ERPApp.DAL
 
         }
         /// <summary>
-        /// The only input sent to the delete procedure is CREATOR_COMMENTS.
+        /// The only input sent to the delete procedure is DOCUMENT_ID.
         /// </summary>
         public string DMS_MISC_DOCUMENTSDelete(BE_DMS_MISC_DOCUMENTS objBE_DMS_MISC_DOCUMENTS)
         {
@@ -122,7 +122,7 @@ namespace ERPApp.DAL
                 
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
                 
-                objSqlHelper.CreateInParameter("PI_CREATOR_COMMENTS", objBE_DMS_MISC_DOCUMENTS.CREATOR_COMMENTS);
+                objSqlHelper.CreateInParameter("PI_DOCUMENT_ID", objBE_DMS_MISC_DOCUMENTS.DOCUMENT_ID);
 
                 string id = objSqlHelper.ExecuteNonquery("DMS_MISC_DOCUMENTS_PKG.DMS_MISC_DOCUMENTS_DELETE_PRC");
                 return id;
