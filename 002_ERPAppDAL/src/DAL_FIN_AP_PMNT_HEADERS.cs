@@ -900,7 +900,7 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateInParameter("PI_RECONCILED_FLG", objBE_FIN_AP_PMNT_HEADERS.RECONCILED_FLG);
                 objSqlHelper.CreateInParameter("PI_DOC_PRE", objBE_FIN_AP_PMNT_HEADERS.DOC_PRE);
                 objSqlHelper.CreateInParameter("PI_COST_CENTER_ID", objBE_FIN_AP_PMNT_HEADERS.COST_CENTER_ID);
-                objSqlHelper.CreateInParameter("PI_COST_CENTER_ID", objBE_FIN_AP_PMNT_HEADERS.WAREHOUSE_ID);
+                objSqlHelper.CreateInParameter("PI_WAREHOUSE_ID", objBE_FIN_AP_PMNT_HEADERS.WAREHOUSE_ID);
 
                 string sb = objSqlHelper.ExecuteNonquery("FIN_AP_PMNT_HEADERS_PKG.FIN_AP_PMNT_HD_MISC_UPD");
 
