@@ -633,7 +633,7 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateInParameter("PI_DOC_PRE", objBE_FIN_AR_RECEIPT_HEADERS.DOC_PRE);
                 objSqlHelper.CreateInParameter("PI_VALUE_DATE", objBE_FIN_AR_RECEIPT_HEADERS.VALUE_DATE);
                 objSqlHelper.CreateInParameter("PI_COST_CENTER_ID", objBE_FIN_AR_RECEIPT_HEADERS.COST_CENTER_ID);
-                objSqlHelper.CreateInParameter("PI_COST_CENTER_ID", objBE_FIN_AR_RECEIPT_HEADERS.WAREHOUSE_ID);
+                objSqlHelper.CreateInParameter("PI_WAREHOUSE_ID", objBE_FIN_AR_RECEIPT_HEADERS.WAREHOUSE_ID);
                 string strMsg = objSqlHelper.ExecuteNonquery("FIN_AR_RECEIPT_HEADERS_PKG.FIN_AR_REC_HD_MISC_UPD_PRC");
                 return strMsg;
             }
