@@ -32,6 +32,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string FIN_AR_RECEIPT_LINESInsert(BE_FIN_AR_RECEIPT_LINES objBE_FIN_AR_RECEIPT_LINES)
         {
+            lock (objSqlHelper)
+            {
             // Clearing first stops parameters left over from an earlier call on the shared helper
             // from being sent to this procedure.
             objSqlHelper.ClearParameters();
@@ -66,6 +68,7 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            }
         }
 
 		/// <summary>
@@ -74,6 +77,8 @@ namespace ERPApp.DAL
 		/// </summary>
 		public string FIN_AR_RECEIPT_LINESUpdate(BE_FIN_AR_RECEIPT_LINES objBE_FIN_AR_RECEIPT_LINES)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -93,6 +98,7 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            }
         }
 
 		/// <summary>
@@ -100,6 +106,8 @@ namespace ERPApp.DAL
 		/// </summary>
 		public string FIN_AR_RECEIPT_LINESDelete(BE_FIN_AR_RECEIPT_LINES objBE_FIN_AR_RECEIPT_LINES)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -115,6 +123,7 @@ namespace ERPApp.DAL
             catch (Exception)
             {
                 throw;
+            }
             }
         }
 
@@ -209,6 +218,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string FIN_AR_RECEIPT_LN_MISC_INS(BE_FIN_AR_RECEIPT_LINES objBE_FIN_AR_RECEIPT_LINES)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -231,6 +242,7 @@ namespace ERPApp.DAL
             catch (Exception)
             {
                 throw;
+            }
             }
         }
 
@@ -266,6 +278,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string FIN_AR_RECEIPT_LN_MISC_UPD(BE_FIN_AR_RECEIPT_LINES objBE_FIN_AR_RECEIPT_LINES)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -286,6 +300,7 @@ namespace ERPApp.DAL
             catch (Exception)
             {
                 throw;
+            }
             }
         }
         /// <summary>
