@@ -75,6 +75,8 @@ namespace ERPApp.DAL
             // The insert uses the shared SQLHelper instance, not a new one. Clearing its
             // parameters first stops names added by an earlier call from being sent with this one.
             SQLHelper objSqlHelper = SQLHelper.getSQLHelperClassInstance;
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
           try
           {
@@ -123,6 +125,7 @@ namespace ERPApp.DAL
           {
               throw;
           }
+            }
         }
 
         // query for update
@@ -134,6 +137,8 @@ namespace ERPApp.DAL
                 // The update also uses the shared instance and clears its parameters before adding
                 // new ones.
                 SQLHelper objSqlHelper = SQLHelper.getSQLHelperClassInstance;
+                lock (objSqlHelper)
+                {
                 objSqlHelper.ClearParameters();
                 try
                 {
@@ -176,6 +181,7 @@ namespace ERPApp.DAL
                 catch (Exception)
                 {
                     throw;
+                }
                 }
             }
         }
