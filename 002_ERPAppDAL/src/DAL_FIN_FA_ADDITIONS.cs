@@ -35,6 +35,8 @@ namespace ERPApp.DAL
         /// </summary>
         public String FIN_FA_ADDITIONSInsert(BE_FIN_FA_ADDITIONS objBE_FIN_FA_ADDITIONS)
         {
+            lock (objSqlHelper)
+            {
             //clearing the previously added parameter in sqlhelper
             objSqlHelper.ClearParameters();
             
@@ -114,6 +116,7 @@ namespace ERPApp.DAL
                 // kept. No cleanup or translation happens here.
                 throw;
             }
+            }
 
 
         }
@@ -125,6 +128,8 @@ namespace ERPApp.DAL
         /// </summary>
         public String FIN_FA_ADDITIONSUpdate(BE_FIN_FA_ADDITIONS objBE_FIN_FA_ADDITIONS)
         {
+            lock (objSqlHelper)
+            {
             //clearing the previously added parameter in sqlhelper
             objSqlHelper.ClearParameters();
 
@@ -200,6 +205,7 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            }
 
 
         }
@@ -209,6 +215,8 @@ namespace ERPApp.DAL
         /// </summary>
         public String FIN_FA_ADDITIONSDelete( BE_FIN_FA_ADDITIONS objBE_FIN_FA_ADDITIONS)
         {
+            lock (objSqlHelper)
+            {
             //clearing the previously added parameter in sqlhelper
             objSqlHelper.ClearParameters();
             
@@ -233,6 +241,7 @@ namespace ERPApp.DAL
             catch (Exception)
             {
                 throw;
+            }
             }
 
 
@@ -412,6 +421,8 @@ namespace ERPApp.DAL
         /// </summary>
         public String FIN_FA_ADDNS_INS_PI_PRC(BE_FIN_FA_ADDITIONS objBE_FIN_FA_ADDITIONS)
         {
+            lock (objSqlHelper)
+            {
             //clearing the previously added parameter in sqlhelper
             objSqlHelper.ClearParameters();
 
@@ -450,6 +461,7 @@ namespace ERPApp.DAL
             catch (Exception)
             {
                 throw;
+            }
             }
 
 
