@@ -28,7 +28,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string FIN_FISCAL_PERIODSUpdate(BE_FIN_FISCAL_PERIODS objBE_FIN_FISCAL_PERIODS)
         {
-
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -52,6 +53,7 @@ namespace ERPApp.DAL
             catch (Exception)
             {
                 throw;
+            }
             }
         }
 
@@ -197,6 +199,8 @@ namespace ERPApp.DAL
 
             // Uses the shared singleton, so this clear must come first and no other call may add
             // parameters between it and the execute.
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
             objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
@@ -210,6 +214,7 @@ namespace ERPApp.DAL
 
             string Status = objSqlHelper.ExecuteNonquery("FIN_GL_INTEGRATION_PKG.FIN_GL_BALANCES_PRC");
             return Status;
+            }
         }
 
         /// <summary>
