@@ -14,9 +14,9 @@ namespace ERPApp.DAL
 	{
 		/// <summary>
 		/// Writes go through the helper returned by getSQLHelperClassInstance, while the selects
-		/// below create a fresh SqlHelperNonStatic per call. Parameter lists built by separate
-		/// callers on the shared helper can therefore collide between ClearParameters and
-		/// execution.
+		/// below create a fresh SqlHelperNonStatic per call. Each write holds a lock on the shared
+		/// helper from ClearParameters through execution so separate callers' parameter lists
+		/// stay apart.
 		/// </summary>
 		SQLHelper objSqlHelper = SQLHelper.getSQLHelperClassInstance;
 		DataSet ds;
@@ -26,6 +26,8 @@ namespace ERPApp.DAL
 		/// </summary>
 		public string FIN_INVESTMENT_LINESInsert( BE_FIN_INVESTMENT_LINES objBE_FIN_INVESTMENT_LINES)
 		{
+			lock (objSqlHelper)
+			{
 			objSqlHelper.ClearParameters();
 			try
 			{
@@ -55,6 +57,7 @@ namespace ERPApp.DAL
 			{
 				throw;
 			}
+			}
 
 		}			
 		/// <summary>
@@ -62,6 +65,8 @@ namespace ERPApp.DAL
 		/// </summary>
 		public string FIN_INVESTMENT_LINESUpdate( BE_FIN_INVESTMENT_LINES objBE_FIN_INVESTMENT_LINES)
 		{
+			lock (objSqlHelper)
+			{
 			objSqlHelper.ClearParameters();
 			try
 			{
@@ -86,12 +91,15 @@ namespace ERPApp.DAL
 			{
 				throw;
 			}
+			}
 		}			
 		/// <summary>
 		/// Deletes a single line by INVST_LINE_ID. Other BE fields are ignored.
 		/// </summary>
 		public string FIN_INVESTMENT_LINESDelete( BE_FIN_INVESTMENT_LINES objBE_FIN_INVESTMENT_LINES)
 		{
+			lock (objSqlHelper)
+			{
 			objSqlHelper.ClearParameters();
 			try
 			{
@@ -107,6 +115,7 @@ namespace ERPApp.DAL
 			{
 				throw;
 			}	
+			}
 		}			
 		/// <summary>
 		/// A private helper instance keeps this read's parameters apart from the write helper's
