@@ -64,6 +64,8 @@ namespace ERPApp.DAL
         /// </summary> 
         public string FIN_LC_DETAILSInsert(BE.BE_FIN_LC_DETAILS objBE_FIN_LC_DETAILS)
         {
+            lock (objSqlHelper)
+            {
             // The shared helper may still hold parameters from an earlier call, so the list is
             // cleared before the two output parameters and the inputs are added.
             objSqlHelper.ClearParameters();
@@ -156,6 +158,7 @@ namespace ERPApp.DAL
                 // Rethrowing with a bare throw keeps the original stack trace for the caller.
                 throw;
             }
+            }
         }
         #endregion
 
@@ -195,6 +198,8 @@ namespace ERPApp.DAL
         /// </summary>
 		public string FIN_LC_DETAILSUpdate(BE.BE_FIN_LC_DETAILS objBE_FIN_LC_DETAILS)
         {
+			lock (objSqlHelper)
+			{
 			// Clear first so nothing left over from a previous write on the shared helper is bound
 			// to the update procedure.
 			objSqlHelper.ClearParameters();
@@ -280,6 +285,7 @@ namespace ERPApp.DAL
                 throw;
             }
       
+			}
 		}
 		#endregion
 		#region FIN_LC_DETAILS Delete Data Tranfer Method
@@ -291,6 +297,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string FIN_LC_DETAILSDelete(BE.BE_FIN_LC_DETAILS objBE_FIN_LC_DETAILS)
 		{
+			lock (objSqlHelper)
+			{
 			// Clear first, because the delete binds only PI_LC_ID; anything left from an earlier
 			// write would otherwise be sent as well.
 			objSqlHelper.ClearParameters();
@@ -312,6 +320,7 @@ namespace ERPApp.DAL
                 throw;
             }
       
+			}
 		}
 		#endregion
 		#region FIN_LC_DETAILS Select Data Tranfer Method
