@@ -31,6 +31,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string FIN_RECEIPT_TYPESInsert(BE_FIN_RECEIPT_TYPES objBE_FIN_RECEIPT_TYPES)
         {
+            lock (objSqlHelper)
+            {
             // Without this, parameters from the previous call on the shared helper could be sent
             // along with this call's set.
             objSqlHelper.ClearParameters();
@@ -74,6 +76,7 @@ namespace ERPApp.DAL
                 // callers see the provider's error unchanged.
                 throw;
             }
+            }
         }
 
         /// <summary>
@@ -82,6 +85,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string FIN_RECEIPT_TYPESUpdate(BE_FIN_RECEIPT_TYPES objBE_FIN_RECEIPT_TYPES)
         {
+            lock (objSqlHelper)
+            {
             // The helper is shared, so this clears leftover parameters from an earlier call.
             objSqlHelper.ClearParameters();
             try
@@ -118,6 +123,7 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            }
         }
 
         /// <summary>
@@ -126,6 +132,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string FIN_RECEIPT_TYPESDelete(BE_FIN_RECEIPT_TYPES objBE_FIN_RECEIPT_TYPES)
         {
+            lock (objSqlHelper)
+            {
             // Clears the shared helper so only this call's two inputs and two outputs are sent.
             objSqlHelper.ClearParameters();
             try
@@ -147,6 +155,7 @@ namespace ERPApp.DAL
             catch (Exception ex)
             {
                 throw;
+            }
             }
         }
 
