@@ -101,7 +101,7 @@ namespace ERPApp.DAL
             {
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
-                objSqlHelper.CreateCursorParameter("PI_ATT_SUM_ID", objBE_HRM_ATTENDANCE_SUMMARY.ATT_SUM_ID);
+                objSqlHelper.CreateInParameter("PI_ATT_SUM_ID", objBE_HRM_ATTENDANCE_SUMMARY.ATT_SUM_ID);
 
                 string retStr = objSqlHelper.ExecuteNonquery("HRM_ATTENDANCE_SUMMARY_PKG.HRM_ATT_SUMMARY_DEL_PRC");
                 return retStr;
