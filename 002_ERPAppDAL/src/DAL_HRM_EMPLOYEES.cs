@@ -653,7 +653,7 @@ namespace ERPApp.DAL
             {
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
-                objSqlHelper.CreateInParameter("PI_GENDER", objBE_HRM_EMPLOYEES.GENDER);
+                objSqlHelper.CreateInParameter("PI_EMPLOYEE_ID", objBE_HRM_EMPLOYEES.EMPLOYEE_ID);
                 // This procedure name has no package prefix, unlike the other calls in this class.
                 string sReturnValue = objSqlHelper.ExecuteNonquery("HRM_EMPLOYEES_DELETE_PRC");
                 return sReturnValue;
