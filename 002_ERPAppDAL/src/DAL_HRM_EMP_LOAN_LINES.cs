@@ -160,8 +160,8 @@ namespace ERPApp.DAL
 		#region HRM_EMP_LOAN_LINESSelectID
 
 		/// <summary>
-		/// This sends the same EMPLOYEE_ID as the plain select. LN_LINE_ID is not sent, so the
-		/// procedure receives no line id.
+		/// This sends LN_LINE_ID rather than the EMPLOYEE_ID of the plain select, so the
+		/// procedure receives the line id.
 		/// </summary>
 		public DataSet HRM_EMP_LOAN_LINESSelectID(BE_HRM_EMP_LOAN_LINES objBE_HRM_EMP_LOAN_LINES)
 		{
@@ -171,7 +171,7 @@ namespace ERPApp.DAL
 			try
 			{
 				
-					objSqlHelperNonStatic.CreateInParameter("PI_EMPLOYEE_ID", objBE_HRM_EMP_LOAN_LINES.EMPLOYEE_ID);
+					objSqlHelperNonStatic.CreateInParameter("PI_LN_LINE_ID", objBE_HRM_EMP_LOAN_LINES.LN_LINE_ID);
 					objSqlHelperNonStatic.CreateCursorParameter("!VAR!", "!VAR!");
                     ds = objSqlHelperNonStatic.ExecuteQuery("HRM_EMP_LOAN_LINES_PKG.HRM_EMP_LOAN_LINES_SELBYID_PRC");
 				return ds;
