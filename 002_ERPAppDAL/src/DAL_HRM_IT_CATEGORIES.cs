@@ -117,7 +117,7 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
 				
-				objSqlHelper.CreateInParameter("PI_LAST_UPDATE_DATE",objBE_HRM_IT_CATEGORIES.LAST_UPDATE_DATE);
+				objSqlHelper.CreateInParameter("PI_IT_CAT_ID",objBE_HRM_IT_CATEGORIES.IT_CAT_ID);
 				string count;
 
                 count = objSqlHelper.ExecuteNonquery("HRM_IT_CATEGORIES_PKG.HRM_IT_CATEGORIES_DELETE_PRC");
@@ -164,7 +164,7 @@ namespace ERPApp.DAL
 			ds = new DataSet();
 			try
 			{
-				objSqlHelper.CreateInParameter("PI_LAST_UPDATE_DATE",objBE_HRM_IT_CATEGORIES.LAST_UPDATE_DATE);
+				objSqlHelper.CreateInParameter("PI_IT_CAT_ID",objBE_HRM_IT_CATEGORIES.IT_CAT_ID);
 				objSqlHelper.CreateCursorParameter("!VAR!","!VAR!");                 
                 ds = objSqlHelper.ExecuteQuery("HRM_IT_CATEGORIES_PKG.HRM_IT_CATEGORIES_SELECTBYID_PRC");
 				return ds;
