@@ -109,7 +109,7 @@ namespace ERPApp.DAL
 		#region HRM_IT_COMPONENTSDelete
 
 		/// <summary>
-		/// Only MAX_LIMIT_PM is sent to the delete procedure. No other field of the entity reaches
+		/// Only IT_COMP_ID is sent to the delete procedure. No other field of the entity reaches
 		/// it.
 		/// </summary>
 		public string HRM_IT_COMPONENTSDelete(BE_HRM_IT_COMPONENTS objBE_HRM_IT_COMPONENTS)
@@ -122,7 +122,7 @@ namespace ERPApp.DAL
 					objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
 					objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
 				
-					objSqlHelper.CreateInParameter("PI_MAX_LIMIT_PM", objBE_HRM_IT_COMPONENTS.MAX_LIMIT_PM);
+					objSqlHelper.CreateInParameter("PI_IT_COMP_ID", objBE_HRM_IT_COMPONENTS.IT_COMP_ID);
 						
 				string strErrMsg = objSqlHelper.ExecuteNonquery("HRM_IT_COMPONENTS_PKG.HRM_IT_COMPONENTS_DELETE_PRC");
 				return strErrMsg;
