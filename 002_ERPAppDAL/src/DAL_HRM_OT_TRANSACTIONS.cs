@@ -86,8 +86,8 @@ namespace ERPApp.DAL
 		}
 		
 		/// <summary>
-		/// Sends only LAST_UPDATE_DATE to the delete procedure. No OT_ID is passed, so the
-		/// procedure gets no entry id from this method.
+		/// Sends only OT_ID to the delete procedure, so the procedure gets the entry id from this
+		/// method.
 		/// </summary>
 		public string HRM_OT_TRANSACTIONSDelete(BE_HRM_OT_TRANSACTIONS objBE_HRM_OT_TRANSACTIONS)
 		{
@@ -96,7 +96,7 @@ namespace ERPApp.DAL
 			{
 				objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF","OUT1");
 				objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
-				objSqlHelper.CreateInParameter("PI_LAST_UPDATE_DATE",objBE_HRM_OT_TRANSACTIONS.LAST_UPDATE_DATE);
+				objSqlHelper.CreateInParameter("PI_OT_ID",objBE_HRM_OT_TRANSACTIONS.OT_ID);
 				string strRet = objSqlHelper.ExecuteNonquery("HRM_OT_TRANSACTIONS_PKG.HRM_OT_TRANS_DELETE_PRC");
 				return strRet;
 			}
