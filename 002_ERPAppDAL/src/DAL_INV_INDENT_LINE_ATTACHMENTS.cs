@@ -99,7 +99,7 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateInParameter("PI_ATTRIBUTE11", objBE_INV_INDENT_LINE_ATTACHMENTS.ATTRIBUTE11);
                 objSqlHelper.CreateInParameter("PI_ATTRIBUTE12", objBE_INV_INDENT_LINE_ATTACHMENTS.ATTRIBUTE12);
                 objSqlHelper.CreateInParameter("PI_ATTRIBUTE13", objBE_INV_INDENT_LINE_ATTACHMENTS.ATTRIBUTE13);
-                string Status = objSqlHelper.ExecuteNonquery("INV_INDENT_LINE_ATTACHMENTS_UPDATE_PRC");
+                string Status = objSqlHelper.ExecuteNonquery("INV_INDENT_LINE_ATAMNTS_PKG.INV_IND_LINE_ATMNTS_UPDATE_PRC");
 
                 return Status;
             }
