@@ -863,9 +863,9 @@ namespace ERPApp.DAL
                 objSqlHelperNonStatic.CreateOutParameter("PO_RETCODE", "OUT2");
                 objSqlHelperNonStatic.CreateInParameter("PI_COL_NAME", objBE_INV_ITEM_MASTER.COL_NAME);
                 objSqlHelperNonStatic.CreateInParameter("PI_FIELD_VALUE", objBE_INV_ITEM_MASTER.FIELD_VALUE);
-                // This line binds NO_PAGES under the parameter name PI_FIELD_VALUE, the same name
-                // as the line above.
-                objSqlHelperNonStatic.CreateInParameter("PI_FIELD_VALUE", objBE_INV_ITEM_MASTER.NO_PAGES);
+                // This line binds NO_PAGES under its own parameter name, PI_NO_PAGES, as the page
+                // count.
+                objSqlHelperNonStatic.CreateInParameter("PI_NO_PAGES", objBE_INV_ITEM_MASTER.NO_PAGES);
                 objSqlHelperNonStatic.CreateInParameter("PI_DIVISION_ID", objBE_INV_ITEM_MASTER.DIVISION_ID);
 
                 objSqlHelperNonStatic.CreateCursorParameter("!VAR!", "!VAR!");
