@@ -12,12 +12,14 @@ namespace ERPApp.DAL
     {
         /// <summary>
         /// Shared helper from a static accessor; the write methods clear and refill its parameter
-        /// list, so two writes running at once through it would mix each other's parameters.
+        /// list while holding a lock on it, so writes through it run one at a time.
         /// </summary>
         SQLHelper objSqlHelper = SQLHelper.getSQLHelperClassInstance;
 
         public string MFG_CAR_TOOLSHOP_UPD_PRC(BE_MFG_CAR_DETAILS objBE_MFG_CAR_DETAILS)
         {
+            lock (objSqlHelper)
+            {
             // Clearing first drops parameters left from the previous call on the shared helper;
             // without it the procedure would receive stale or duplicate arguments.
             objSqlHelper.ClearParameters();
@@ -72,6 +74,7 @@ namespace ERPApp.DAL
                 // The catch rethrows unchanged, so callers see the original exception and stack
                 // trace.
                 throw;
+            }
             }
         }
 
@@ -161,6 +164,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string MFG_CAR_DETAILS_INSERT_PRC(BE_MFG_CAR_DETAILS objBE_MFG_CAR_DETAILS)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -214,6 +219,7 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            }
         }
 
         /// <summary>
@@ -222,6 +228,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string MFG_CAR_PFRMREMERKS_UPDATE_PRC(BE_MFG_CAR_DETAILS objBE_MFG_CAR_DETAILS)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -254,6 +262,7 @@ namespace ERPApp.DAL
             catch (System.Exception)
             {
                 throw;
+            }
             }
         }
 
