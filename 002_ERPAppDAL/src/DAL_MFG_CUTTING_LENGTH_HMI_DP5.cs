@@ -157,6 +157,8 @@ namespace ERPApp.DAL
         {
             // Goes through the shared helper, not a local one, so it must clear parameters left by
             // other callers before adding its own.
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -191,6 +193,7 @@ namespace ERPApp.DAL
             catch (Exception ex)
             {
                 throw;
+            }
             }
         }
 
