@@ -1037,7 +1037,6 @@ namespace ERPApp.DAL
                 oSQLH.CreateOutParameter("PO_RETCODE", "OUT2");
                 oSQLH.CreateInParameter("PI_ENTRY_HEADER_ID", objbe_BE_MFG_FO_DAILY_READING.ENTRY_HEADER_ID);
                 oSQLH.CreateInParameter("PI_ENTRY_NO", objbe_BE_MFG_FO_DAILY_READING.ENTRY_NO);
-                oSQLH.CreateInParameter("PI_ENTRY_NO", objbe_BE_MFG_FO_DAILY_READING.ENTRY_NO);
                 oSQLH.CreateInParameter("PI_STATUS", objbe_BE_MFG_FO_DAILY_READING.STATUS);
                 oSQLH.CreateInParameter("PI_VERIFIED_BY", objbe_BE_MFG_FO_DAILY_READING.VERIFIED_BY);
                 oSQLH.CreateInParameter("PI_DIVISION_ID", objbe_BE_MFG_FO_DAILY_READING.DIVISION_ID);
