@@ -63,9 +63,8 @@ namespace ERPApp.DAL
                 objSqlhelper.CreateInParameter("PI_TRANSFER_QTY", objbe_BE_MFG_FO_OIL_TRANSFER.TRANSFER_QTY);
                 objSqlhelper.CreateInParameter("PI_CLOSING_BALANCE", objbe_BE_MFG_FO_OIL_TRANSFER.CLOSING_BALANCE);
                 objSqlhelper.CreateInParameter("PI_CREATED_BY", objbe_BE_MFG_FO_OIL_TRANSFER.CREATED_BY);
-                // The created-on value is passed as a fixed string literal, not taken from the
-                // entity.
-                objSqlhelper.CreateInParameter("PI_PI_CREATED_ON", "24-Nov-2017");
+                // The created-on value is the current date, in the same dd-MMM-yyyy text form.
+                objSqlhelper.CreateInParameter("PI_PI_CREATED_ON", DateTime.Now.ToString("dd-MMM-yyyy", System.Globalization.CultureInfo.InvariantCulture));
 
                 String resultmessage = objSqlhelper.ExecuteNonquery("MFG_FO_OIL_TRANSFER_PKG.MFG_FO_OIL_TRANSFER_INSERT");
                 return resultmessage;
