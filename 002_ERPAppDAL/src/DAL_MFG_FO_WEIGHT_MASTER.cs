@@ -33,8 +33,8 @@ namespace ERPApp.DAL
                 SqlHelper_SqlHelper.CreateInParameter("PI_PROCESS_UNIT_ID", objBE_BE_MFG_FO_WEIGHT_MASTER.PressNo);
                 SqlHelper_SqlHelper.CreateInParameter("PI_WEIGHT", objBE_BE_MFG_FO_WEIGHT_MASTER.Weight);
                 SqlHelper_SqlHelper.CreateInParameter("PI_DIA", objBE_BE_MFG_FO_WEIGHT_MASTER.Dia); 
-                // Created-by is always sent as this fixed value, not taken from the record.
-                SqlHelper_SqlHelper.CreateInParameter("PI_CREATED_BY", "9878");
+                // Created-by is taken from the record's CreatedBy.
+                SqlHelper_SqlHelper.CreateInParameter("PI_CREATED_BY", objBE_BE_MFG_FO_WEIGHT_MASTER.CreatedBy);
                 // Creation date and authoriser go as empty strings, and the authorised flag is
                 // always "N". A new record therefore starts unauthorised.
                 SqlHelper_SqlHelper.CreateInParameter("PI_CREATION_DATE", "");
