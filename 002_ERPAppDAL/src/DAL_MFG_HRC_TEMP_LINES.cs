@@ -125,7 +125,7 @@ namespace ERPApp.DAL
         }
         /// <summary>
         /// Lookup through the by-id procedure. The value bound to PI_TEMP_LINE_ID is read from
-        /// TEMP_HEADER_ID on the object.
+        /// TEMP_LINE_ID on the object.
         /// </summary>
         public DataSet MFG_HRC_TEMP_LINESSelectID(BE_MFG_HRC_TEMP_LINES objBE_MFG_HRC_TEMP_LINES)
         {
@@ -134,7 +134,7 @@ namespace ERPApp.DAL
             ds = new DataSet();
             try
             {
-                objSqlHelper.CreateInParameter("PI_TEMP_LINE_ID", objBE_MFG_HRC_TEMP_LINES.TEMP_HEADER_ID);
+                objSqlHelper.CreateInParameter("PI_TEMP_LINE_ID", objBE_MFG_HRC_TEMP_LINES.TEMP_LINE_ID);
                 objSqlHelper.CreateCursorParameter("!VAR!", "!VAR!");
                 ds = objSqlHelper.ExecuteQuery("MFG_TLS_HEAT_TREATMENT_PKG.MFG_HRC_TEMP_LINES_SELBYID_PRC");
                 return ds;
