@@ -36,7 +36,7 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateInParameter("PI_TO_DATE", objBE_MFG_PFORM_INSPECTION_DETAILS.TO_DATE);
                 objSqlHelper.CreateInParameter("PI_DIVISION", objBE_MFG_PFORM_INSPECTION_DETAILS.DIVISION_ID);
                 objSqlHelper.CreateInParameter("PI_PRESS_NO", objBE_MFG_PFORM_INSPECTION_DETAILS.PRESS_NO);
-                objSqlHelper.CreateInParameter("PI_DWO_NO", objBE_MFG_PFORM_INSPECTION_DETAILS.PRESS_NO);
+                objSqlHelper.CreateInParameter("PI_DWO_NO", objBE_MFG_PFORM_INSPECTION_DETAILS.DWO_NO);
                 // Placeholder cursor parameter that receives the procedure's result set. Every
                 // read method adds it after its in-parameters.
                 objSqlHelper.CreateCursorParameter("!VAR!", "!VAR!");
