@@ -14,13 +14,15 @@ namespace ERPApp.DAL
     {
 
         /// <summary>
-        /// Every write method clears and refills parameters on this shared instance, so two calls
-        /// running at once can mix their parameters.
+        /// Every write method clears and refills parameters on this shared instance, so each holds
+        /// a lock on it while it runs.
         /// </summary>
         SQLHelper objSqlHelper = SQLHelper.getSQLHelperClassInstance;
 
         public string MFG_PFORM_INSPECTION_HEADERSInsert(BE_MFG_PFORM_INSPECTION_HEADERS objBE_MFG_PFORM_INSPECTION_HEADERS)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -51,6 +53,7 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            }
         }
 
 
@@ -61,6 +64,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string MFG_PFORM_INSPECTION_HEADERSUpdate(BE_MFG_PFORM_INSPECTION_HEADERS objBE_MFG_PFORM_INSPECTION_HEADERS)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -80,6 +85,7 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            }
         }
 
 
@@ -89,6 +95,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string MFG_PFORM_INSPECTION_HEADERSDelete(BE_MFG_PFORM_INSPECTION_HEADERS objBE_MFG_PFORM_INSPECTION_HEADERS)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -102,6 +110,7 @@ namespace ERPApp.DAL
             catch (Exception ex)
             {
                 throw;
+            }
             }
         }
 
