@@ -34,6 +34,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string MFG_PFORM_INSPECTION_LINESInsert(BE_MFG_PFORM_INSPECTION_LINES objBE_MFG_PFORM_INSPECTION_LINES)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -64,6 +66,7 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            }
 
         }
 
@@ -73,6 +76,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string MFG_PFORM_INSPECTION_LINESUpdate(BE_MFG_PFORM_INSPECTION_LINES objBE_MFG_PFORM_INSPECTION_LINES)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -96,6 +101,7 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            }
         }
 
         /// <summary>
@@ -103,6 +109,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string MFG_PFORM_INSPECTION_LINESDelete(BE_MFG_PFORM_INSPECTION_LINES objBE_MFG_PFORM_INSPECTION_LINES)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -117,6 +125,7 @@ namespace ERPApp.DAL
             catch (Exception)
             {
                 throw;
+            }
             }
         }
         /// <summary>
