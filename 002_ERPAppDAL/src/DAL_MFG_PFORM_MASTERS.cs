@@ -117,7 +117,7 @@ namespace ERPApp.DAL
 
         #region MFG_PFORM_MASTERS_SELECT_PRC
         /// <summary>
-        /// Rows come through the shared helper, whose parameter list is not cleared here; clearing
+        /// Rows come through the shared helper, whose parameter list is cleared here; clearing
         /// the local helper does not affect it.
         /// </summary>
         public DataSet MFG_PFORM_MASTERSSelect(BE_MFG_PFORM_MASTERS objBE_MFG_PFORM_MASTERS)
@@ -127,6 +127,7 @@ namespace ERPApp.DAL
             ds = new DataSet();
             try
             {
+                objSqlHelper.ClearParameters();
                 // Only a cursor is bound, so no filter is passed.
                 objSqlHelper.CreateCursorParameter("!VAR!", "!VAR!");
                 ds = objSqlHelper.ExecuteQuery("MFG_PFORM_MASTERS_SELECT_PRC");
@@ -147,6 +148,7 @@ namespace ERPApp.DAL
             ds = new DataSet();
             try
             {
+                objSqlHelper.ClearParameters();
                 // HEADER_ID picks the log entry, and the cursor returns its rows.
                 objSqlHelper.CreateInParameter("PI_HEADER_ID", objBE_MFG_PFORM_MASTERS.HEADER_ID);
                  objSqlHelper.CreateCursorParameter("!VAR!", "!VAR!");
