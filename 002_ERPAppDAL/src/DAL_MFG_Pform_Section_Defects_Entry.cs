@@ -50,6 +50,8 @@ namespace ERPApp.DAL
         {
             // Must run before any parameter is added, or values left on the shared helper by an
             // earlier call would be sent again.
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -101,6 +103,7 @@ namespace ERPApp.DAL
             catch (Exception ex)
             {
                 throw;
+            }
             }
 
         }
