@@ -87,9 +87,9 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
                 objSqlHelper.CreateInParameter("PI_DIMTESTNO", objBE_MFG_QA_DIMENSION_TEST.DIMTESTNO);
-                // This report always sends division "1", whatever DIVISION_ID the entity holds.
+                // This report sends the DIVISION_ID the entity holds.
                 // Every other method here passes the entity's value.
-                objSqlHelper.CreateInParameter("PI_DIVISION_ID", "1");
+                objSqlHelper.CreateInParameter("PI_DIVISION_ID", objBE_MFG_QA_DIMENSION_TEST.DIVISION_ID);
                 objSqlHelper.CreateCursorParameter("!VAR!", "!VAR!");
                 ds = objSqlHelper.ExecuteQuery("MFG_DIMENSION_TEST_PKG.MFG_QA_DIM_PRC");
                 // Reads the first table of the DataSet just stored in the shared ds field. Taking
