@@ -30,6 +30,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string MFG_QUALITY_SP_INSTRUCTION_INSERT(BE_MFG_QUALITY_SP_INSTRUCTION objBE_MFG_QUALITY_SP_INSTRUCTION)
         {
+            lock (objSqlHelper)
+            {
             // Clears parameters left by the previous call on the shared helper; without this they
             // would be sent again to this procedure.
             objSqlHelper.ClearParameters();
@@ -60,6 +62,7 @@ namespace ERPApp.DAL
             catch (Exception)
             {
                 throw;
+            }
             }
         }
         /// <summary>
@@ -173,6 +176,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string MFG_QUALITY_SP_INSTRUCTION_update(BE_MFG_QUALITY_SP_INSTRUCTION objBE_MFG_QUALITY_SP_INSTRUCTION)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -205,6 +210,7 @@ namespace ERPApp.DAL
             catch (Exception)
             {
                 throw;
+            }
             }
         }
 
