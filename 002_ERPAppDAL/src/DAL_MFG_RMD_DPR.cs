@@ -690,7 +690,7 @@ namespace ERPApp.DAL
             {
                 objSQLHelper.CreateInParameter("PI_FOR_DATE", objBE.PI_FOR_DATE);
                 objSQLHelper.CreateCursorParameter("MIS", "MIS");
-                ds = objSQLHelper.ExecuteQuery("MFG_RMD_DPR_PKG.MFG_CTL_SLITTER_DPR_VIEW_PRC");
+                ds = objSQLHelper.ExecuteQuery("MFG_RMD_DPR_PKG.MFG_CTL_SLITTER_DPR_VIEW_DET_PRC");
                 return ds;
 
             }
@@ -782,7 +782,7 @@ namespace ERPApp.DAL
 
                 this.objSqlHelper.CreateInParameter("PI_MILL_AVAILABLE_TIME", objBE.PI_MILL_AVAILABLE_TIME);
                 this.objSqlHelper.CreateInParameter("PI_SETUP_TIME_TODAY", objBE.PI_SETUP_TIME_TODAY);
-                this.objSqlHelper.CreateInParameter("PI_MAT_HANDLING_TIME_TODAY", objBE.PI_OPERATIONAL_DOWNTIME_TODAY);               
+                this.objSqlHelper.CreateInParameter("PI_MAT_HANDLING_TIME_TODAY", objBE.PI_MAT_HANDLING_TIME_TODAY);               
               
                 this.objSqlHelper.CreateInParameter("PI_BREAK_DOWNTIME_TODAY", objBE.PI_BREAK_DOWNTIME_TODAY);
                 this.objSqlHelper.CreateInParameter("PI_SHUT_DOWNTIME_TODAY", objBE.PI_SHUT_DOWNTIME_TODAY);               
