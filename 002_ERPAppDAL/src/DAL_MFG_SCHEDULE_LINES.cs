@@ -30,9 +30,8 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
                 objSqlHelper.CreateInParameter("PI_SCHEDULE_HEADER_ID", objBE_MFG_SCHEDULE_LINES.SCHEDULE_HEADER_ID);
-                // The production date is sent as text from ToString(), so its format follows the
-                // current culture, not a date type.
-                objSqlHelper.CreateInParameter("PI_PRODUCTION_DATE", objBE_MFG_SCHEDULE_LINES.PRODUCTION_DATE.ToString());
+                // The production date is sent as the text the entity holds.
+                objSqlHelper.CreateInParameter("PI_PRODUCTION_DATE", objBE_MFG_SCHEDULE_LINES.PRODUCTION_DATE);
                 objSqlHelper.CreateInParameter("PI_ACTUAL_QTY", objBE_MFG_SCHEDULE_LINES.ACTUAL_QTY);
                 objSqlHelper.CreateInParameter("PI_OUTPUT_GAUGE", objBE_MFG_SCHEDULE_LINES.OUTPUT_GAUGE);
                 objSqlHelper.CreateInParameter("PI_THICKNESS_TOLERANCE", objBE_MFG_SCHEDULE_LINES.THICKNESS_TOLERANCE);
