@@ -24,7 +24,7 @@ namespace ERPApp.DAL
             try
             {
                 objSqlHelper.CreateInParameter("PI_DIVISION_ID", objBE_MFG_SECTION_CONVERSION.DIVISION_ID);
-                objSqlHelper.CreateInParameter("PI_PENDING_SERIES_NO", objBE_MFG_SECTION_CONVERSION.CONVERSION_ID);
+                objSqlHelper.CreateInParameter("PI_PENDING_SERIES_NO", objBE_MFG_SECTION_CONVERSION.PENDING_SERIES_NO);
                 objSqlHelper.CreateInParameter("PI_FROM_DATE", objBE_MFG_SECTION_CONVERSION.FROM_DATE);
                 objSqlHelper.CreateInParameter("PI_TO_DATE", objBE_MFG_SECTION_CONVERSION.TO_DATE);
                 // The cursor placeholder is bound last, after the inputs, matching the output
