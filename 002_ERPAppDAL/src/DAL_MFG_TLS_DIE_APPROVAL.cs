@@ -89,6 +89,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string MFG_TLS_DIE_APPROVALInsert(BE_MFG_TLS_DIE_APPROVAL objBE_MFG_TLS_DIE_APPROVAL)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -128,6 +130,7 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            }
         }
         /// <summary>
         /// The record is identified by APPROVAL_HEADER_ID, and every other field is sent again in
@@ -135,6 +138,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string MFG_TLS_DIE_APPROVALUpdate(BE_MFG_TLS_DIE_APPROVAL objBE_MFG_TLS_DIE_APPROVAL)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -168,6 +173,7 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            }
         }
         /// <summary>
         /// Only the header id is sent, so a wrong id reaches the procedure with nothing else to
@@ -175,6 +181,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string MFG_TLS_DIE_APPROVALDelete(BE_MFG_TLS_DIE_APPROVAL objBE_MFG_TLS_DIE_APPROVAL)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -187,6 +195,7 @@ namespace ERPApp.DAL
             catch (Exception)
             {
                 throw;
+            }
             }
         }
         public DataSet MFG_TLS_DIE_APPROVALSelect(BE_MFG_TLS_DIE_APPROVAL objBE_MFG_TLS_DIE_APPROVAL)
