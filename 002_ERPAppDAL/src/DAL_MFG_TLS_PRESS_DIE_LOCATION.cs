@@ -15,8 +15,8 @@ namespace ERPApp.DAL
         /// </summary>
         private SQLHelper objSqlHelper = SQLHelper.getSQLHelperClassInstance;
         /// <summary>
-        /// Reads use this per-object SqlHelperNonStatic, which is never cleared here, so parameters
-        /// from one read call stay on it when the next read on the same object adds its own.
+        /// Reads use this per-object SqlHelperNonStatic; each read replaces it with a fresh instance
+        /// so parameters from an earlier read are not sent again.
         /// </summary>
         private SqlHelperNonStatic objSqlHelperNonStatic = new SqlHelperNonStatic();
 
@@ -76,6 +76,7 @@ namespace ERPApp.DAL
         /// </summary>
         public DataSet MFG_DIELOCATION_SELECT_PRC(BE_MFG_TLS_PRESS_DIE_LOCATION objBE_MFG_TLS_PRESS_DIE_LOCATION)
         {
+            objSqlHelperNonStatic = new SqlHelperNonStatic();
             try
             {
                 objSqlHelperNonStatic.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
@@ -96,6 +97,7 @@ namespace ERPApp.DAL
         //To Check Die No
         public DataSet DIE_NUM_CHK_PRC(BE_MFG_TLS_PRESS_DIE_LOCATION objBE_MFG_TLS_PRESS_DIE_LOCATION)
         {
+            objSqlHelperNonStatic = new SqlHelperNonStatic();
             try
             {
                 objSqlHelperNonStatic.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
@@ -115,6 +117,7 @@ namespace ERPApp.DAL
         /// </summary>
         public DataSet MFG_PRESS_DIE_SEARCH_PRC(BE_MFG_TLS_PRESS_DIE_LOCATION objBE_MFG_TLS_PRESS_DIE_LOCATION)
         {
+            objSqlHelperNonStatic = new SqlHelperNonStatic();
             try
             {
                 objSqlHelperNonStatic.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
@@ -188,6 +191,7 @@ namespace ERPApp.DAL
        /// </summary>
        public DataSet MFG_DUP_DIE_CHK_PRC(BE_MFG_TLS_PRESS_DIE_LOCATION objBE_MFG_TLS_PRESS_DIE_LOCATION)
         {
+            objSqlHelperNonStatic = new SqlHelperNonStatic();
             try
             {
                 objSqlHelperNonStatic.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
@@ -210,6 +214,7 @@ namespace ERPApp.DAL
         /// </summary>
         public DataSet MFG_SEARCH_DATRWISE_PRC(BE_MFG_TLS_PRESS_DIE_LOCATION objBE_MFG_TLS_PRESS_DIE_LOCATION)
         {
+            objSqlHelperNonStatic = new SqlHelperNonStatic();
             try
             {
                 objSqlHelperNonStatic.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
