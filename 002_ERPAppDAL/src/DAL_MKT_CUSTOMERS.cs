@@ -29,6 +29,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string FIN_UPDATE_AGING_DATA_GRID(BE_MKT_CUSTOMERS objBE_MKT_CUSTOMERS)
         {
+            lock (objSqlHelper)
+            {
             // Clear the shared helper first so that parameters left from an earlier call on it are
             // not sent to this procedure.
             objSqlHelper.ClearParameters();
@@ -55,6 +57,7 @@ namespace ERPApp.DAL
                 return objSqlHelper.ExecuteNonquery("FIN_AP_PMNT_HEADERS_PKG.FIN_UPDATE_AGING_DATA_GRID");
             }
             catch (Exception) { throw; }
+            }
         }
 
         public DataSet MKT_CUST_SEL_DYN_CUST_TYPE_NAM(BE_MKT_CUSTOMERS objBE_MKT_CUSTOMERS)
@@ -299,6 +302,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string SaveFilePath(BE_MKT_CUSTOMERS objBE_MKT_CUSTOMERS)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -309,6 +314,7 @@ namespace ERPApp.DAL
                 return objSqlHelper.ExecuteNonquery("MKT_CUSTOMERS_PKG.SaveFilePath");
             }
             catch (Exception) { throw; }
+            }
         }
 
         /// <summary>
@@ -336,6 +342,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string INSERT_BLACKLIST_ENTRY(BE_MKT_CUSTOMERS objBE_MKT_CUSTOMERS)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -351,6 +359,7 @@ namespace ERPApp.DAL
                 return objSqlHelper.ExecuteNonquery("MKT_CUSTOMERS_PKG.INSERT_BLACKLIST_ENTRY");
             }
             catch (Exception) { throw; }
+            }
         }
         /// <summary>
         /// USE:Master General Customer Insert Page Load
@@ -359,6 +368,8 @@ namespace ERPApp.DAL
         /// <returns></returns>
         public string MKT_CUSTOMERSInsert(BE_MKT_CUSTOMERS objBE_MKT_CUSTOMERS)
         {
+            lock (objSqlHelper)
+            {
             // Clear the shared helper before binding, as in the other write methods.
             objSqlHelper.ClearParameters();
             try
@@ -409,6 +420,7 @@ namespace ERPApp.DAL
                 return objSqlHelper.ExecuteNonquery("MKT_CUSTOMERS_PKG.MKT_CUSTOMERS_INSERT_PRC_N");
             }
             catch (Exception) { throw; }
+            }
         }
 
         /// <summary>
@@ -418,6 +430,8 @@ namespace ERPApp.DAL
         /// <returns></returns>
         public string MKT_CUSTOMERSUpdate(BE_MKT_CUSTOMERS objBE_MKT_CUSTOMERS)
         {
+            lock (objSqlHelper)
+            {
             // Clear the shared helper before binding, as in the other write methods.
             objSqlHelper.ClearParameters();
             try
@@ -463,6 +477,7 @@ namespace ERPApp.DAL
                 return objSqlHelper.ExecuteNonquery("MKT_CUSTOMERS_PKG.MKT_CUSTOMERS_UPDATE_PRC_N");
             }
             catch (Exception) { throw; }
+            }
         }
         /// <summary>
         /// USE:GEneral Customer select Grid
@@ -935,6 +950,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string Mkt_Customer_Credit_Update(BE_MKT_CUSTOMERS objBE_MKT_CUSTOMERS)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -954,6 +971,7 @@ namespace ERPApp.DAL
                 return objSqlHelper.ExecuteNonquery("MKT_CUSTOMERS_PKG.MKT_CUSTOMERS_CREDIT_UPD");
             }
             catch (Exception) { throw; }
+            }
         }   
     }
 }
