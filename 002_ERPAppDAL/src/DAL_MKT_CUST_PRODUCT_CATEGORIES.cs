@@ -38,6 +38,8 @@ namespace ERPApp.DAL
         public string MKT_CUST_PRODUCT_CATEGORIESInsert(BE_MKT_CUST_PRODUCT_CATEGORIES objBE_MKT_CUST_PRODUCT_CATEGORIES)
         {
             //Here we clear the previous parameters from objSqlHelper property.
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             // The list was cleared above, outside the try. This block only adds parameters and
             // runs the procedure. Any failure goes up unchanged to the caller.
@@ -76,6 +78,7 @@ namespace ERPApp.DAL
                 // This rethrows with the original stack trace. The caught variable is never read.
                 throw;
             }
+            }
 
         }
         #endregion
@@ -96,6 +99,8 @@ namespace ERPApp.DAL
         public string MKT_CUST_PRODUCT_CATEGORIESUpdate(BE_MKT_CUST_PRODUCT_CATEGORIES objBE_MKT_CUST_PRODUCT_CATEGORIES)
         {
             //Here we clear the previous parameters from objSqlHelper property.
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             // This follows the same pattern as the insert. The list is cleared outside the try and
             // rebuilt completely inside it.
@@ -127,6 +132,7 @@ namespace ERPApp.DAL
             catch (Exception ex)
             {
                 throw;
+            }
             }
         }
         #endregion
