@@ -143,7 +143,7 @@ public DataSet MKT_Consignment_Dispatch_Details(BE_MKT_Consignment_Details objBE
 
 		/// <summary>
 		/// Each input here is bound to a parameter name taken from the procedure, not from the
-		/// entity field. Any change must keep each name paired with the same entity property.
+		/// entity field. Each name must match the procedure's parameter for that entity property.
 		/// </summary>
 		public string MKT_Consignment_DetailsUpdate(BE_MKT_Consignment_Details objBE_MKT_Consignment_Details)
 		{
@@ -153,16 +153,16 @@ public DataSet MKT_Consignment_Dispatch_Details(BE_MKT_Consignment_Details objBE
 				objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
 				objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
 				objSqlHelper.CreateInParameter("PI_CONSIGNMENT_ID", objBE_MKT_Consignment_Details.CONSIGNMENT_ID);
-				objSqlHelper.CreateInParameter("PI_FNDRY_HEADER_ID", objBE_MKT_Consignment_Details.AMOUNT_RECIEVED_DATE);
-				objSqlHelper.CreateInParameter("PI_ALLOY", objBE_MKT_Consignment_Details.CREATED_BY);
-				objSqlHelper.CreateInParameter("PI_MG", objBE_MKT_Consignment_Details.CREATION_DATE);
-				objSqlHelper.CreateInParameter("PI_SI", objBE_MKT_Consignment_Details.INVOICE_NUMBER);
-				objSqlHelper.CreateInParameter("PI_MN", objBE_MKT_Consignment_Details.MATERIAL_RECIEVED_DATE);
-				objSqlHelper.CreateInParameter("PI_FE", objBE_MKT_Consignment_Details.MATERIAL_SOLD_DATE);
-				objSqlHelper.CreateInParameter("PI_CU", objBE_MKT_Consignment_Details.QUANTITY);
-				objSqlHelper.CreateInParameter("PI_ZN", objBE_MKT_Consignment_Details.REMARKS);
-				objSqlHelper.CreateInParameter("PI_TI", objBE_MKT_Consignment_Details.UPDATE_DATE);
-				objSqlHelper.CreateInParameter("PI_CR", objBE_MKT_Consignment_Details.UPDATED_BY);
+				objSqlHelper.CreateInParameter("PI_AMOUNT_RECIEVED_DATE", objBE_MKT_Consignment_Details.AMOUNT_RECIEVED_DATE);
+				objSqlHelper.CreateInParameter("PI_CREATED_BY", objBE_MKT_Consignment_Details.CREATED_BY);
+				objSqlHelper.CreateInParameter("PI_CREATED_DATE", objBE_MKT_Consignment_Details.CREATION_DATE);
+				objSqlHelper.CreateInParameter("PI_INVOICE_NUMBER", objBE_MKT_Consignment_Details.INVOICE_NUMBER);
+				objSqlHelper.CreateInParameter("PI_MATERIAL_RECIEVED_DATE", objBE_MKT_Consignment_Details.MATERIAL_RECIEVED_DATE);
+				objSqlHelper.CreateInParameter("PI_MATERIAL_SOLD_DATE", objBE_MKT_Consignment_Details.MATERIAL_SOLD_DATE);
+				objSqlHelper.CreateInParameter("PI_QUANTITY", objBE_MKT_Consignment_Details.QUANTITY);
+				objSqlHelper.CreateInParameter("PI_REMARKS", objBE_MKT_Consignment_Details.REMARKS);
+				objSqlHelper.CreateInParameter("PI_UPDATED_DATE", objBE_MKT_Consignment_Details.UPDATE_DATE);
+				objSqlHelper.CreateInParameter("PI_UPDATED_BY", objBE_MKT_Consignment_Details.UPDATED_BY);
 				
 				string spRetVal;
 				spRetVal = objSqlHelper.ExecuteNonquery("MKT_Consignment_Details_PKG.mkt_consign_details_UPDATE_PRC");
