@@ -142,7 +142,7 @@ namespace ERPApp.DAL
             objSqlHelperNonStatic.ClearParameters();
             try
             {
-                objSqlHelperNonStatic.CreateInParameter("PI_CHAR_TEMPER", objBE_MKT_EPF_LOT_DETAILS.CHAR_TEMPER);
+                objSqlHelperNonStatic.CreateInParameter("PI_LOT_ID", objBE_MKT_EPF_LOT_DETAILS.LOT_ID);
                 objSqlHelperNonStatic.CreateCursorParameter("!VAR!", "!VAR!");
 
                 // This procedure name has no package prefix, unlike the others in this class.
