@@ -22,11 +22,12 @@ namespace ERPApp.DAL
         /// </summary>
         public string MKT_INV_TAX_LINESInsert(BE_MKT_INV_TAX_LINES objBE_MKT_INV_TAX_LINES)
         {
-            // Parameters left on the shared helper by an earlier call would otherwise be sent
-            // along with this one, so the list is emptied before anything is added.
-            objSqlHelper.ClearParameters();
+            // The shared helper is locked for the whole call, and parameters left on it by an
+            // earlier call are emptied before anything is added.
+            lock (objSqlHelper)
             try
             {
+                objSqlHelper.ClearParameters();
                 // The two output parameters are registered before any input, the same way in every
                 // method that calls a non-query procedure here.
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
