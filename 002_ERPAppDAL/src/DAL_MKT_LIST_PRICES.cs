@@ -12,11 +12,13 @@ namespace ERPApp.DAL
     {
         /// <summary>
         /// Writes share this one helper instance, and each write starts by clearing its parameters.
-        /// If two writes run at the same time, one call's parameters could mix into the other's.
+        /// Each write holds a lock on the helper while it runs, so two writes do not mix parameters.
         /// </summary>
         private SQLHelper objSqlHelper = SQLHelper.getSQLHelperClassInstance;
         public string MKT_LIST_PRICESInsert(BE_MKT_LIST_PRICES objBE_MKT_LIST_PRICES)
         {
+            lock (objSqlHelper)
+            {
             // Clear first so parameters left over from an earlier call on the shared helper are
             // not sent again to this procedure.
             objSqlHelper.ClearParameters();
@@ -57,6 +59,7 @@ namespace ERPApp.DAL
             }
 
             catch (Exception) { throw; }
+            }
         }
 
         /// <summary>
@@ -65,6 +68,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string MKT_LIST_PRICESUpdate(BE_MKT_LIST_PRICES objBE_MKT_LIST_PRICES) 
         { 
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters(); 
 			try 
 			{ 
@@ -93,6 +98,7 @@ namespace ERPApp.DAL
 			{ 
 				throw; 
 			}
+            }
         }
 
         /// <summary>
@@ -100,6 +106,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string MKT_LIST_PRICESDelete(BE_MKT_LIST_PRICES objBE_MKT_LIST_PRICES) 
         { 
+            lock (objSqlHelper)
+            {
 			objSqlHelper.ClearParameters(); 
 			try 
 			{ 
@@ -113,6 +121,7 @@ namespace ERPApp.DAL
 			{ 
 				throw; 
 			} 
+            }
 		}
 
 
@@ -220,6 +229,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string MKT_LIST_PRI_BULK_UPDATE_PRC(BE_MKT_LIST_PRICES objBE_MKT_LIST_PRICES) 
         { 
+            lock (objSqlHelper)
+            {
 			objSqlHelper.ClearParameters(); 
 			try 
 			{ 
@@ -235,6 +246,7 @@ namespace ERPApp.DAL
 			{ 
 				throw; 
 			}
+            }
         }
 
         /// <summary>
