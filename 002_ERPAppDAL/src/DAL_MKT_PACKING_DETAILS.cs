@@ -34,6 +34,8 @@ namespace ERPApp.DAL
 		/// </summary>
 		public string MKT_PACKING_DETAILSInsert(BE_MKT_PACKING_DETAILS objBE_MKT_PACKING_DETAILS)
         {
+            lock (objSqlHelper)
+            {
             // Clearing must come before any Create call; otherwise parameters left from an earlier
             // call on the shared helper would be sent along with these.
             objSqlHelper.ClearParameters();
@@ -74,6 +76,7 @@ namespace ERPApp.DAL
                 // Rethrows with the original stack trace; no error is translated or logged here.
                 throw;
             }
+            }
         }
 		
         		
@@ -83,6 +86,8 @@ namespace ERPApp.DAL
 	/// </summary>
 	public string MKT_PACKING_DETAILSUpdate(BE_MKT_PACKING_DETAILS objBE_MKT_PACKING_DETAILS)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
 			try
 			{
@@ -110,6 +115,7 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            }
         }
 		
         		
@@ -118,6 +124,8 @@ namespace ERPApp.DAL
 	/// </summary>
 	public string MKT_PACKING_DETAILSDelete(BE_MKT_PACKING_DETAILS objBE_MKT_PACKING_DETAILS)
 	{
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
 			try
 			{
@@ -133,6 +141,7 @@ namespace ERPApp.DAL
             catch (Exception)
             {
                 throw;
+            }
             }
         }
 		
