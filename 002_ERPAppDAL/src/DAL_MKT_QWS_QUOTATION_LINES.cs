@@ -644,7 +644,7 @@ namespace ERPApp.DAL
               
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
-                objSqlHelper.CreateInParameter("PI_QUOTATION_ID", objBE_MKT_QWS_QUOTATION_LINES.QUOTATION_LINE_ID);
+                objSqlHelper.CreateInParameter("PI_QUOTATION_LINE_ID", objBE_MKT_QWS_QUOTATION_LINES.QUOTATION_LINE_ID);
                 objSqlHelper.CreateInParameter("PI_QUOTATION_ID", objBE_MKT_QWS_QUOTATION_LINES.QUOTATION_ID);
                 objSqlHelper.CreateInParameter("PI_LINE_STATUS", objBE_MKT_QWS_QUOTATION_LINES.LINE_STATUS);
                 objSqlHelper.CreateInParameter("PI_LAST_UPDATED_BY", objBE_MKT_QWS_QUOTATION_LINES.LAST_UPDATED_BY);
