@@ -100,7 +100,7 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateInParameter("PI_PRODUCT_NAME", ParameterDirection.Input, typeof(System.String), objBE_POINT.PRODUCT_NAME);
                 objSqlHelper.CreateInParameter("PI_CONTACT_NUMBER", ParameterDirection.Input, typeof(System.Double), objBE_POINT.CONTACT_NUMBER);
                 objSqlHelper.CreateInParameter("PI_SUPPLIER_ID", ParameterDirection.Input, typeof(System.Int32), objBE_POINT.SUPPLIER_ID);
-                objSqlHelper.CreateInParameter("PI_SUPPLIER_NAME", ParameterDirection.Input, typeof(System.Int32), objBE_POINT.SUPPLIER_NAME);
+                objSqlHelper.CreateInParameter("PI_SUPPLIER_NAME", ParameterDirection.Input, typeof(System.String), objBE_POINT.SUPPLIER_NAME);
                 objSqlHelper.CreateInParameter("PI_LOADING_FLAG", ParameterDirection.Input, typeof(System.String), objBE_POINT.LOADING_FLAG);
                 objSqlHelper.CreateInParameter("PI_BODY_TYPE", ParameterDirection.Input, typeof(System.String), objBE_POINT.BODY_TYPE);
                 objSqlHelper.CreateInParameter("PI_LR_NO", ParameterDirection.Input, typeof(System.String), objBE_POINT.LR_NO);
@@ -365,9 +365,9 @@ namespace ERPApp.DAL
             ds = new DataSet();
             try
             {
-                // The ID is bound as Int16, so only values from -32768 to 32767 can be passed
+                // The ID is bound as Int32, so values from -2147483648 to 2147483647 can be passed
                 // through this parameter.
-                objSqlHelper.CreateInParameter("PI_VEHICLE_ID", ParameterDirection.Input, typeof(System.Int16), objBE_MKT_VEHICLE_TYPE_MASTER.VEHICLE_ID);
+                objSqlHelper.CreateInParameter("PI_VEHICLE_ID", ParameterDirection.Input, typeof(System.Int32), objBE_MKT_VEHICLE_TYPE_MASTER.VEHICLE_ID);
                 objSqlHelper.CreateCursorParameter("!VAR!", "!VAR!", ParameterDirection.Output, typeof(System.Object));
                 ds = objSqlHelper.ExecuteQuery("POINT.vechical_GET_ID");
                 return ds;
@@ -378,7 +378,7 @@ namespace ERPApp.DAL
             }
         }
         /// <summary>
-        /// Reads the in and out weights for one vehicle, selected by VEHICLE_ID and bound as Int16
+        /// Reads the in and out weights for one vehicle, selected by VEHICLE_ID and bound as Int32
         /// as above.
         /// </summary>
         public DataSet POINT_IN_OUT(BE.BE_MKT_VEHICLE_TYPE_MASTER objBE_MKT_VEHICLE_TYPE_MASTER)
@@ -388,7 +388,7 @@ namespace ERPApp.DAL
             ds = new DataSet();
             try
             {
-                objSqlHelper.CreateInParameter("PI_VEHICLE_ID", ParameterDirection.Input, typeof(System.Int16), objBE_MKT_VEHICLE_TYPE_MASTER.VEHICLE_ID);
+                objSqlHelper.CreateInParameter("PI_VEHICLE_ID", ParameterDirection.Input, typeof(System.Int32), objBE_MKT_VEHICLE_TYPE_MASTER.VEHICLE_ID);
                 objSqlHelper.CreateCursorParameter("!VAR!", "!VAR!", ParameterDirection.Output, typeof(System.Object));
                 ds = objSqlHelper.ExecuteQuery("POINT.vechical_IN_OUT_Weight");
                 return ds;
@@ -417,7 +417,7 @@ namespace ERPApp.DAL
             {
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", ParameterDirection.Output, typeof(System.String), 2000);
                 objSqlHelper.CreateOutParameter("PO_RETCODE", ParameterDirection.Output, typeof(System.String), 2000);
-                objSqlHelper.CreateInParameter("PI_VEHICLE_ID", ParameterDirection.Input, typeof(System.Int16), objBE_MKT_VEHICLE_TYPE_MASTER.VEHICLE_ID);
+                objSqlHelper.CreateInParameter("PI_VEHICLE_ID", ParameterDirection.Input, typeof(System.Int32), objBE_MKT_VEHICLE_TYPE_MASTER.VEHICLE_ID);
                 objSqlHelper.CreateInParameter("PI_REMARKS", ParameterDirection.Input, typeof(System.String), objBE_MKT_VEHICLE_TYPE_MASTER.T_REMARKS);
                 objSqlHelper.CreateInParameter("PI_LAST_UPDATED_BY", ParameterDirection.Input, typeof(System.Int32), objBE_MKT_VEHICLE_TYPE_MASTER.LAST_UPDATED_BY);
                 lstrRetCode = objSqlHelper.ExecuteNonquery("POINT.VEHICLE_REMARKS_UPDATE");
@@ -443,7 +443,7 @@ namespace ERPApp.DAL
             {
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", ParameterDirection.Output, typeof(System.String), 2000);
                 objSqlHelper.CreateOutParameter("PO_RETCODE", ParameterDirection.Output, typeof(System.String), 2000);
-                objSqlHelper.CreateInParameter("PI_VEHICLE_ID", ParameterDirection.Input, typeof(System.Int16), objBE_MKT_VEHICLE_TYPE_MASTER.VEHICLE_ID);
+                objSqlHelper.CreateInParameter("PI_VEHICLE_ID", ParameterDirection.Input, typeof(System.Int32), objBE_MKT_VEHICLE_TYPE_MASTER.VEHICLE_ID);
                 objSqlHelper.CreateInParameter("PI_REMARKS", ParameterDirection.Input, typeof(System.String), objBE_MKT_VEHICLE_TYPE_MASTER.T_REMARKS);
                 objSqlHelper.CreateInParameter("PI_LAST_UPDATED_BY", ParameterDirection.Input, typeof(System.Int32), objBE_MKT_VEHICLE_TYPE_MASTER.LAST_UPDATED_BY);
                 lstrRetCode = objSqlHelper.ExecuteNonquery("POINT.VEHICLE_EXIT_UPDATE");
@@ -469,7 +469,7 @@ namespace ERPApp.DAL
             {
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", ParameterDirection.Output, typeof(System.String), 2000);
                 objSqlHelper.CreateOutParameter("PO_RETCODE", ParameterDirection.Output, typeof(System.String), 2000);
-                objSqlHelper.CreateInParameter("PI_VEHICLE_ID", ParameterDirection.Input, typeof(System.Int16), objBE_MKT_VEHICLE_TYPE_MASTER.VEHICLE_ID);
+                objSqlHelper.CreateInParameter("PI_VEHICLE_ID", ParameterDirection.Input, typeof(System.Int32), objBE_MKT_VEHICLE_TYPE_MASTER.VEHICLE_ID);
                 objSqlHelper.CreateInParameter("PI_VEHICLE_NUM ", ParameterDirection.Input, typeof(System.String), objBE_MKT_VEHICLE_TYPE_MASTER.VEHICLE_NUM);
                 objSqlHelper.CreateInParameter("PI_CUST_ID", ParameterDirection.Input, typeof(System.Int32), objBE_MKT_VEHICLE_TYPE_MASTER.CUST_ID);
                 objSqlHelper.CreateInParameter("PI_CUST_NAME", ParameterDirection.Input, typeof(System.String), objBE_MKT_VEHICLE_TYPE_MASTER.CUST_NAME);
