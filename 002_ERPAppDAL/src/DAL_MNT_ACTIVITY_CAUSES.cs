@@ -21,6 +21,8 @@ namespace ERPApp.DAL
 
         public string MNT_ACTIVITY_CAUSESInsert(BE_MNT_ACTIVITY_CAUSES objBE_MNT_ACTIVITY_CAUSES)
         {
+            lock (objSqlHelper)
+            {
             // Clear first so parameters left on the shared helper by an earlier call are not sent
             // to this procedure.
             objSqlHelper.ClearParameters();
@@ -52,6 +54,7 @@ namespace ERPApp.DAL
                 // A bare throw rethrows the same exception with its original stack trace.
                 throw;
             }
+            }
         }
         /// <summary>
         /// Unlike insert, this sends no CREATED_BY or CREATION_DATE, so the update procedure is not
@@ -59,6 +62,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string MNT_ACTIVITY_CAUSESUpdate(BE_MNT_ACTIVITY_CAUSES objBE_MNT_ACTIVITY_CAUSES)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -81,12 +86,15 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            }
         }
         /// <summary>
         /// Only CAUSE_ID is sent, and every other field on the entity is ignored.
         /// </summary>
         public string MNT_ACTIVITY_CAUSESDelete(BE_MNT_ACTIVITY_CAUSES objBE_MNT_ACTIVITY_CAUSES)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
 
             try
@@ -100,6 +108,7 @@ namespace ERPApp.DAL
             catch (Exception ex)
             {
                 throw;
+            }
             }
 
         }
