@@ -222,7 +222,8 @@ namespace ERPApp.DAL
 
         /// <summary>
         /// Contract detail report. The date range is carried in entity fields named for other
-        /// purposes: AMC_DATE is the from date, and LAST_UPDATE_DATE is sent as PI_EXP_TO_DATE.
+        /// purposes: AMC_DATE and CREATION_DATE are the from and to dates, and AMC_EXP_DATE and
+        /// LAST_UPDATE_DATE are sent as PI_EXP_FROM_DATE and PI_EXP_TO_DATE.
         /// ACTIVE_FLG is passed as PI_FLG and PI_FLAG as PI_ASONFLG.
         /// </summary>
         public DataSet MNT_AMC_DETAIL_RPT_PRC(BE_MNT_AMC_MASTER objBE_MNT_AMC_MASTER)
@@ -240,7 +241,7 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateInParameter("PI_EQP_ID", objBE_MNT_AMC_MASTER.EQP_ID);
                 objSqlHelper.CreateInParameter("PI_FROM_DATE", objBE_MNT_AMC_MASTER.AMC_DATE);
                 objSqlHelper.CreateInParameter("PI_TO_DATE", objBE_MNT_AMC_MASTER.CREATION_DATE);
-                objSqlHelper.CreateInParameter("PI_TO_DATE", objBE_MNT_AMC_MASTER.AMC_EXP_DATE);
+                objSqlHelper.CreateInParameter("PI_EXP_FROM_DATE", objBE_MNT_AMC_MASTER.AMC_EXP_DATE);
                 objSqlHelper.CreateInParameter("PI_EXP_TO_DATE", objBE_MNT_AMC_MASTER.LAST_UPDATE_DATE);
                 objSqlHelper.CreateInParameter("PI_FLG", objBE_MNT_AMC_MASTER.ACTIVE_FLG);
                 objSqlHelper.CreateInParameter("PI_ASONFLG", objBE_MNT_AMC_MASTER.PI_FLAG);
