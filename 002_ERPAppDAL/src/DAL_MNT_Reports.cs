@@ -181,11 +181,11 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateInParameter("PI_SUPPLIER_ID", objBE_MNT_AMC_MASTER.SUPPLIER_ID);
                 objSqlHelper.CreateInParameter("PI_EQP_ID", objBE_MNT_AMC_MASTER.EQP_ID);
                 // AMC_DATE and CREATION_DATE fill the first date range. The expiry range is built
-                // from AMC_EXP_DATE under a second PI_TO_DATE and from LAST_UPDATE_DATE under
+                // from AMC_EXP_DATE under PI_EXP_FROM_DATE and from LAST_UPDATE_DATE under
                 // PI_EXP_TO_DATE.
                 objSqlHelper.CreateInParameter("PI_FROM_DATE", objBE_MNT_AMC_MASTER.AMC_DATE);
                 objSqlHelper.CreateInParameter("PI_TO_DATE", objBE_MNT_AMC_MASTER.CREATION_DATE);
-                objSqlHelper.CreateInParameter("PI_TO_DATE", objBE_MNT_AMC_MASTER.AMC_EXP_DATE);
+                objSqlHelper.CreateInParameter("PI_EXP_FROM_DATE", objBE_MNT_AMC_MASTER.AMC_EXP_DATE);
                 objSqlHelper.CreateInParameter("PI_EXP_TO_DATE", objBE_MNT_AMC_MASTER.LAST_UPDATE_DATE);
                 objSqlHelper.CreateInParameter("PI_FLG", objBE_MNT_AMC_MASTER.ACTIVE_FLG);
                 // PI_FLAG supplies the as-on flag, which is separate from the active flag passed
