@@ -18,6 +18,8 @@ namespace ERPApp.DAL
 
         public string FIN_INSERT_EXTERNAL(BE_Mfg_ExternalCoil objBE)
         {
+            lock (objSqlHelper)
+            {
             // The list is cleared before anything is added, so no parameter left from an earlier
             // call is sent with this one.
             objSqlHelper.ClearParameters();
@@ -48,10 +50,13 @@ namespace ERPApp.DAL
                 // A bare throw passes the error on to the caller with its stack trace kept.
                 throw;
             }
+            }
         }
 
         public string PROD_BATCH_UPDATE_NEW(BE_Mfg_ExternalCoil objBE)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -80,6 +85,7 @@ namespace ERPApp.DAL
             catch (Exception)
             {
                 throw;
+            }
             }
         }
 
