@@ -131,9 +131,9 @@ namespace ERPApp.DAL
 			ds = new DataSet();
 			try
 			{
-				// The value sent here is the entity's TASK_ID property, bound under the name
+				// The value sent here is the entity's SUBTASK_ID property, bound under the name
 				// PI_SUBTASK_ID.
-				objSqlHelperNonStatic.CreateInParameter("PI_SUBTASK_ID", objBE_PMS_PROJECT_SUBTASKS.TASK_ID);
+				objSqlHelperNonStatic.CreateInParameter("PI_SUBTASK_ID", objBE_PMS_PROJECT_SUBTASKS.SUBTASK_ID);
 				// Unlike the other selects, no out parameters are registered, only the input and
 				// the cursor.
 				objSqlHelperNonStatic.CreateCursorParameter("!VAR!", "!VAR!");
