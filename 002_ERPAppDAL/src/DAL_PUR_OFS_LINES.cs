@@ -1,6 +1,7 @@
 using ERPApp.BE;
 using System.Data;
 using System;
+using System.Threading;
 
 namespace ERPApp.DAL
 {
@@ -20,6 +21,7 @@ namespace ERPApp.DAL
         //to insert a OFS Lines
         public string PUR_OFS_LINESInsert(BE_PUR_OFS_LINES objBE_PUR_OFS_LINES)
         {
+            Monitor.Enter(objSqlHelper);
             // This must run before any parameter is added, or values from the previous call on the
             // shared helper would be sent along with this one.
             objSqlHelper.ClearParameters();
@@ -60,10 +62,15 @@ namespace ERPApp.DAL
                 // logging happens here.
                 throw;
             }
+            finally
+            {
+                Monitor.Exit(objSqlHelper);
+            }
         }
         //Update OFS Line
         public string PUR_OFS_LINESUpdate(BE_PUR_OFS_LINES objBE_PUR_OFS_LINES)
         {
+            Monitor.Enter(objSqlHelper);
             objSqlHelper.ClearParameters();
             try
             {
@@ -91,6 +98,10 @@ namespace ERPApp.DAL
             catch (Exception)
             {
                 throw;
+            }
+            finally
+            {
+                Monitor.Exit(objSqlHelper);
             }
         }
         //OFS Select using Header ID
@@ -156,6 +167,7 @@ namespace ERPApp.DAL
         //for Insert
         public string PUR_APPROVAL_AMC_LINES_INSERT(BE_PUR_OFS_LINES objBE_PUR_OFS_LINES)
         {
+            Monitor.Enter(objSqlHelper);
             objSqlHelper.ClearParameters();
             try
             {
@@ -178,11 +190,16 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            finally
+            {
+                Monitor.Exit(objSqlHelper);
+            }
         }
 
         //for Update
         public string PUR_APPROVAL_AMC_LINES_UPDATE(BE_PUR_OFS_LINES objBE_PUR_OFS_LINES)
         {
+            Monitor.Enter(objSqlHelper);
             objSqlHelper.ClearParameters();
             try
             {
@@ -205,11 +222,16 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            finally
+            {
+                Monitor.Exit(objSqlHelper);
+            }
         }
 
         //for isert old history
         public string PUR_APPROVAL_AMC_OLD_HIST_INST(BE_PUR_OFS_LINES objBE_PUR_OFS_LINES)
         {
+            Monitor.Enter(objSqlHelper);
             objSqlHelper.ClearParameters();
             try
             {
@@ -234,11 +256,16 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            finally
+            {
+                Monitor.Exit(objSqlHelper);
+            }
         }
 
         //for update  old history
         public string PUR_APPROVAL_AMC_OLD_HIST_UPDT(BE_PUR_OFS_LINES objBE_PUR_OFS_LINES)
         {
+            Monitor.Enter(objSqlHelper);
             objSqlHelper.ClearParameters();
             try
             {
@@ -261,6 +288,10 @@ namespace ERPApp.DAL
             catch (Exception)
             {
                 throw;
+            }
+            finally
+            {
+                Monitor.Exit(objSqlHelper);
             }
         }
 
@@ -329,6 +360,7 @@ namespace ERPApp.DAL
         //AMC Approval Line insert for PO
         public string PUR_APPROVAL_AMC_LINE_INSRT_PO(BE_PUR_OFS_LINES objBE_PUR_OFS_LINES)
         {
+            Monitor.Enter(objSqlHelper);
             objSqlHelper.ClearParameters();
             try
             {
@@ -350,11 +382,16 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            finally
+            {
+                Monitor.Exit(objSqlHelper);
+            }
         }
 
         //AMC Approval Line update for PO
         public string PUR_APPROVAL_AMC_LINE_UPDT_PO(BE_PUR_OFS_LINES objBE_PUR_OFS_LINES)
         {
+            Monitor.Enter(objSqlHelper);
             objSqlHelper.ClearParameters();
             try
             {
@@ -373,6 +410,10 @@ namespace ERPApp.DAL
             catch (Exception)
             {
                 throw;
+            }
+            finally
+            {
+                Monitor.Exit(objSqlHelper);
             }
         }
 
