@@ -18,6 +18,8 @@ namespace ERPApp.DAL
         //Insert a item in OFS Line Quote
         public string PUR_OFS_LINE_QUOTESInsert(BE_PUR_OFS_LINE_QUOTES objBE_PUR_OFS_LINE_QUOTES)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -55,10 +57,13 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            }
         }
         //Update the OFS Line Quotes
         public string PUR_OFS_LINE_QUOTESUpdate(BE_PUR_OFS_LINE_QUOTES objBE_PUR_OFS_LINE_QUOTES)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -82,6 +87,7 @@ namespace ERPApp.DAL
             catch (Exception)
             {
                 throw;
+            }
             }
         }
         //To Select all OFS Line Quotes
