@@ -92,8 +92,8 @@ namespace ERPApp.DAL
                objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
 
-               // The remark id is bound to the OFS number parameter here.
-               objSqlHelper.CreateInParameter("PI_OFS_NUMBER", objBE_PUR_OFS_LINE_REMARKS.REMARK_ID);
+               // The header id is bound to the OFS number parameter here.
+               objSqlHelper.CreateInParameter("PI_OFS_NUMBER", objBE_PUR_OFS_LINE_REMARKS.OFS_HEADER_ID);
                objSqlHelper.CreateInParameter("PI_DIVISION_ID", objBE_PUR_OFS_LINE_REMARKS.DIVISION_ID); 
 
                // The cursor parameter carries the result rows back into the returned DataSet.
