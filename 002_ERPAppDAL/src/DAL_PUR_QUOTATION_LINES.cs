@@ -11,7 +11,7 @@ namespace ERPApp.DAL
     {
         /// <summary>
         /// Obtained from getSQLHelperClassInstance and kept in a field, so every write method here
-        /// shares this object and its parameter list; calls that overlap on it can mix parameters.
+        /// shares this object and its parameter list and holds a lock on it for the whole call.
         /// </summary>
         SQLHelper objSqlHelper = SQLHelper.getSQLHelperClassInstance;
         /// <summary>
@@ -22,9 +22,10 @@ namespace ERPApp.DAL
         {
             // The shared helper still holds the parameters of the previous call, so they must be
             // cleared first or they would be sent again to this procedure.
-            objSqlHelper.ClearParameters();
+            lock (objSqlHelper)
             try
             {
+                objSqlHelper.ClearParameters();
                 // Both out parameters are registered before the inputs; the inputs are then added
                 // in the same order as in the update, with the creation fields added only here.
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
@@ -75,9 +76,10 @@ namespace ERPApp.DAL
         /// </summary>
         public string PUR_QUOTATION_LINESUpdate(ERPApp.BE.BE_PUR_QUOTATION_LINES objBE_PUR_QUOTATION_LINES)
         {
-            objSqlHelper.ClearParameters();
+            lock (objSqlHelper)
             try
             {
+                objSqlHelper.ClearParameters();
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
                 // Common Parameters
@@ -156,6 +158,7 @@ namespace ERPApp.DAL
         /// </summary>
         public DataSet PUR_QUOTA_LINES_SELBY_HEADER_ID(ERPApp.BE.BE_PUR_QUOTATION_LINES objBE_PUR_QUOTATION_LINES)
         {
+            SqlHelperNonStatic objSqlHelper = new SqlHelperNonStatic();
             objSqlHelper.ClearParameters();
             try
             {
@@ -180,9 +183,10 @@ namespace ERPApp.DAL
       /// </summary>
       public string PUR_QUOTATION_AMC_LINES_INSERT(ERPApp.BE.BE_PUR_QUOTATION_LINES objBE_PUR_QUOTATION_LINES)
       {
-          objSqlHelper.ClearParameters();
+          lock (objSqlHelper)
           try
           {
+              objSqlHelper.ClearParameters();
               objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
               objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
               // Common Parameters
@@ -213,9 +217,10 @@ namespace ERPApp.DAL
         /// </summary>
         public string PUR_QUOTATION_AMC_LINES_UPDATE(ERPApp.BE.BE_PUR_QUOTATION_LINES objBE_PUR_QUOTATION_LINES)
       {
-          objSqlHelper.ClearParameters();
+          lock (objSqlHelper)
           try
           {
+              objSqlHelper.ClearParameters();
               objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
               objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
               // Common Parameters
@@ -274,9 +279,10 @@ namespace ERPApp.DAL
         /// </summary>
         public string PUR_QUOTATION_LINESUpdate_W(ERPApp.BE.BE_PUR_QUOTATION_LINES objBE_PUR_QUOTATION_LINES)
         {
-            objSqlHelper.ClearParameters();
+            lock (objSqlHelper)
             try
             {
+                objSqlHelper.ClearParameters();
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
                 // Common Parameters
