@@ -1251,7 +1251,6 @@ namespace ERPApp.DAL
                 DataAccess_SqlHelpberNonStatic.CreateInParameter("PI_PURCHASE_TYPE", objBE_PUR_SUPPLIER_MASTER.SUPPLIER_TYPE);
                 DataAccess_SqlHelpberNonStatic.CreateInParameter("PI_DIVISION_ID", objBE_PUR_SUPPLIER_MASTER.DIVISION_ID);
                 DataAccess_SqlHelpberNonStatic.CreateCursorParameter("!VAR!", "!VAR!");
-                DataAccess_SqlHelpberNonStatic.CreateCursorParameter("!VAR!", "!VAR!");
                 ds = DataAccess_SqlHelpberNonStatic.ExecuteQuery("PUR_MIS_REPORT_PKG.PO_CURR_MTH_PRC");
 
                 return ds;
