@@ -20,10 +20,10 @@ namespace ERPApp.DAL
         {
             // The shared helper keeps parameters from earlier calls, so they are cleared before
             // this call adds its own.
-            objSqlHelper.ClearParameters();
-
+            lock (objSqlHelper)
             try
             {
+                objSqlHelper.ClearParameters();
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
                 // The grant id is always sent as the constant "1" here, whatever
@@ -63,10 +63,10 @@ namespace ERPApp.DAL
         //Method for update
         public string SEC_ROLE_MENU_FUNCTN_GRANTSUpdate(BE_SEC_ROLE_MENU_FUNCTN_GRANTS objBE_SEC_ROLE_MENU_FUNCTN_GRANTS)
         {
-            objSqlHelper.ClearParameters();
-
+            lock (objSqlHelper)
             try
             {
+                objSqlHelper.ClearParameters();
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
                 // Unlike insert, update uses the entity's own grant id to pick the row.
@@ -99,10 +99,10 @@ namespace ERPApp.DAL
         //Method for delete
         public string SEC_SUB_MENU_FUNCTN_GRANTSDelete(BE_SEC_ROLE_MENU_FUNCTN_GRANTS objBE_SEC_ROLE_MENU_FUNCTN_GRANTS)
         {
-            objSqlHelper.ClearParameters();
-
+            lock (objSqlHelper)
             try
             {
+                objSqlHelper.ClearParameters();
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
                 objSqlHelper.CreateInParameter("PI_ROLE_MENU_FUNCTN_GRANT_ID", objBE_SEC_ROLE_MENU_FUNCTN_GRANTS.ROLE_MENU_FUNCTN_GRANT_ID);
