@@ -959,7 +959,7 @@ namespace ERPApp.DAL
                 objSqlHelperNonstatic.CreateInParameter("PI_to_date", objBE_TEST_REPORT_EXCEL.BE_TEST_REPORT_TODATE);
 
                 objSqlHelperNonstatic.CreateCursorParameter("!VAR!", "!VAR!");
-                ds = objSqlHelperNonstatic.ExecuteQuery("PRICE_TEST_MASTER_PKG.COE_PROCEDURE22");
+                ds = objSqlHelperNonstatic.ExecuteQuery("PRICE_TEST_MASTER_PKG.COE_PROCEDURE12");
                 if (ds.Tables.Count > 0)
                 { return ds; }
                 else
@@ -1205,8 +1205,8 @@ namespace ERPApp.DAL
                 objSqlHelperNonstatic.CreateInParameter("PI_to_date", objBE_TEST_REPORT_EXCEL.BE_TEST_REPORT_TODATE);
 
                 objSqlHelperNonstatic.CreateCursorParameter("!VAR!", "!VAR!");
-                // COE_PROCEDURE22 is also the name passed from one other method in this region.
-                // Any change to this procedure's parameters reaches both callers.
+                // COE_PROCEDURE22 is passed only from this method in this region.
+                // Any change to this procedure's parameters reaches only this caller.
                 ds = objSqlHelperNonstatic.ExecuteQuery("PRICE_TEST_MASTER_PKG.COE_PROCEDURE22");
                 if (ds.Tables.Count > 0)
                 { return ds; }
