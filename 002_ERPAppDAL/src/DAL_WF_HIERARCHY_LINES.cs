@@ -14,7 +14,7 @@ namespace ERPApp.DAL
     {
         /// <summary>
         /// All write methods share this one SQLHelper instance, and each write clears its parameter
-        /// list first. Two calls running at once on the same helper could mix their parameters.
+        /// list first. Each write holds a lock on the helper while it builds and runs its call.
         /// </summary>
         private SQLHelper objSqlHelper = SQLHelper.getSQLHelperClassInstance;
 
@@ -23,6 +23,8 @@ namespace ERPApp.DAL
         //Method for insert
         public string WF_HIERARCHY_LINESInsert(BE_WF_HIERARCHY_LINES objBE_WF_HIERARCHY_LINES)
         {
+            lock (objSqlHelper)
+            {
             // The shared helper still holds the parameters of the previous call. Without this
             // clear, the stale ones would be sent along with the new ones.
             objSqlHelper.ClearParameters();
@@ -61,12 +63,14 @@ namespace ERPApp.DAL
                 // see the helper's failure as it was.
                 throw;
             }
-
+            }
         }
 
         //Method for update
         public string WF_HIERARCHY_LINESUpdate(BE_WF_HIERARCHY_LINES objBE_WF_HIERARCHY_LINES)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
 
             try
@@ -97,11 +101,14 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            }
         }
 
         //Method for delete
         public string WF_HIERARCHY_LINESDelete(BE_WF_HIERARCHY_LINES objBE_WF_HIERARCHY_LINES)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
 
             try
@@ -120,6 +127,7 @@ namespace ERPApp.DAL
             catch (Exception ex)
             {
                 throw;
+            }
             }
         }
 
@@ -199,6 +207,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string WF_HIERARCHY_LINES_BLKUPD_PRC(BE_WF_HIERARCHY_LINES objBE_WF_HIERARCHY_LINES)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
 
             try
@@ -232,6 +242,7 @@ namespace ERPApp.DAL
             catch (Exception ex)
             {
                 throw;
+            }
             }
         }
 
