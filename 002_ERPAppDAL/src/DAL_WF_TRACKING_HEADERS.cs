@@ -16,8 +16,8 @@ namespace ERPApp.DAL
     {
         /// <summary>
         /// The shared helper instance is used by the insert and update calls; its parameter list is
-        /// cleared at the start of each call, so two calls running at once on it can mix their
-        /// parameters.
+        /// cleared at the start of each call, so those calls lock it while they build and run a
+        /// procedure call.
         /// </summary>
         SQLHelper objSqlHelper = SQLHelper.getSQLHelperClassInstance;
         /// <summary>
@@ -33,6 +33,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string WF_TRACKING_HEADERSInsert(BE_WF_TRACKING_HEADERS objBE_WF_TRACKING_HEADERS)
         {
+            lock (objSqlHelper)
+            {
             // Clearing first keeps parameters from an earlier call on the shared helper out of
             // this call.
             objSqlHelper.ClearParameters();
@@ -76,6 +78,7 @@ namespace ERPApp.DAL
                 // handling of its own.
                 throw;
             }
+            }
 
         }
 
@@ -84,6 +87,8 @@ namespace ERPApp.DAL
         /// </summary>
         public string WF_TRKNG_LINES_UPD_PRC(BE_WF_TRACKING_HEADERS objBE_WF_TRACKING_HEADERS)
         {
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -113,6 +118,7 @@ namespace ERPApp.DAL
             {
 
                 throw;
+            }
             }
 
         }
