@@ -206,7 +206,7 @@ namespace ERPApp.DAL
                 objSqlHelperNonStatic.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelperNonStatic.CreateOutParameter("PO_RETCODE", "OUT2");
                 objSqlHelperNonStatic.CreateInParameter("PI_USER_ORG_ID", objBE_SEC_USER_ORGANIZATIONS.USER_ORG_ID);
-                objSqlHelperNonStatic.CreateInParameter("PI_USER_ORG_ID", objBE_SEC_USER_ORGANIZATIONS.USER_ID);
+                objSqlHelperNonStatic.CreateInParameter("PI_USER_ID", objBE_SEC_USER_ORGANIZATIONS.USER_ID);
                 objSqlHelperNonStatic.CreateInParameter("PI_WAREHOUSE_ID", objBE_SEC_USER_ORGANIZATIONS.WARHOUSE_ID);
                 objSqlHelperNonStatic.CreateInParameter("PI_ACCESS_TYPE", objBE_SEC_USER_ORGANIZATIONS.ACCESS_TYPE);
                 objSqlHelperNonStatic.CreateCursorParameter("!VAR!", "!VAR!");
