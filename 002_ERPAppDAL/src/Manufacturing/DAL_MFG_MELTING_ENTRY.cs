@@ -839,8 +839,7 @@ namespace ERPApp.DAL.Manufacturing
             string Header_Id = "";
             try
             {
-                // No rollback or commit follows in this method, so whatever the helper's
-                // transaction does next decides whether this insert persists.
+                // A failure rolls this insert back in the catch; the commit runs in finally.
                 objSqlHelper.BeginTransation();
                 objSqlHelper.CreateOutParameter("ERROR_BUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
@@ -862,7 +861,12 @@ namespace ERPApp.DAL.Manufacturing
             }
             catch (System.Exception ex)
             {
+                objSqlHelper.Rollback();
                 throw; 
+            }
+            finally
+            {
+                objSqlHelper.Commit();
             }
             return STR1;
         }
