@@ -55,12 +55,12 @@ namespace ERPApp.DAL.Marketing
 
            DataSet ds = new DataSet();
            string result = string.Empty;
-           // The shared helper is cleared here because earlier calls from other classes may have
-           // left parameters on it.
-           objSqlHelper.ClearParameters();
-
+           // The shared helper is locked for the whole call and cleared here because earlier
+           // calls from other classes may have left parameters on it.
+           lock (objSqlHelper)
            try
            {
+               objSqlHelper.ClearParameters();
 
                objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
@@ -124,12 +124,12 @@ namespace ERPApp.DAL.Marketing
 
            DataSet ds = new DataSet();
            string result = string.Empty;
-           // The shared helper is cleared here, not the local one created above, since only the
-           // shared helper is passed parameters.
-           objSqlHelper.ClearParameters();
-
+           // The shared helper is locked for the whole call and cleared here, not the local one
+           // created above, since only the shared helper is passed parameters.
+           lock (objSqlHelper)
            try
            {
+               objSqlHelper.ClearParameters();
 
                objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
