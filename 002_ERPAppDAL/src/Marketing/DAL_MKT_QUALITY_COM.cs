@@ -31,6 +31,8 @@ namespace ERPApp.DAL.Marketing
         {
             // The helper is shared, so parameters left from an earlier call must be cleared before
             // any are added, or they would be sent with this procedure too.
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -106,6 +108,7 @@ namespace ERPApp.DAL.Marketing
                 // handling of its own.
                 throw;
             }
+            }
         }
         /// <summary>
         /// Updates a complaint. It takes the same parameter set as the insert, except that the
@@ -115,6 +118,8 @@ namespace ERPApp.DAL.Marketing
         {
             // Clearing first drops anything left on the shared helper from an earlier insert or
             // update.
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -177,6 +182,7 @@ namespace ERPApp.DAL.Marketing
             catch (Exception)
             {
                 throw;
+            }
             }
         }
 
