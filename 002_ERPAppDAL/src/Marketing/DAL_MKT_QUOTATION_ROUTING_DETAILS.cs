@@ -332,7 +332,7 @@ namespace ERPApp.DAL.Marketing
                 objSqlHelper.CreateInParameter("PI_APPR_USERID", ObjWfuser.APPR_USERID);
                 // The value bound to PI_MKT_APR_HEADER_ID comes from MKT_APPR_DOCNO on the entity.
                 objSqlHelper.CreateInParameter("PI_MKT_APR_HEADER_ID", ObjWfuser.MKT_APPR_DOCNO);
-                objSqlHelper.CreateInParameter("PI_APR_REMARKS ", ObjWfuser.APR_REMARKS);
+                objSqlHelper.CreateInParameter("PI_APR_REMARKS", ObjWfuser.APR_REMARKS);
                 
                 
                 string STRCol = objSqlHelper.ExecuteNonquery("MKT_QUOT_ROUTING_WF_PKG.ROUTING_REMARKS_UPDATE_SEL");
