@@ -539,7 +539,7 @@ namespace ERPApp.DAL.Marketing
                 objSqlHelper.CreateInParameter("PI_MKT_APPR_ID", ObjWfuser.MKT_APPR_ID);
                 objSqlHelper.CreateInParameter("PI_APPR_USERID", ObjWfuser.APPR_USERID);
                 objSqlHelper.CreateInParameter("PI_MKT_APR_HEADER_ID", ObjWfuser.MKT_APPR_DOCNO);
-                objSqlHelper.CreateInParameter("PI_APR_REMARKS ", ObjWfuser.APR_REMARKS);
+                objSqlHelper.CreateInParameter("PI_APR_REMARKS", ObjWfuser.APR_REMARKS);
 
                 string re = objSqlHelper.ExecuteNonquery("MKT_QWS_ROUTING_WF_PKG.ROUTING_REMARKS_UPDATE_SEL");
                 return re;
@@ -784,7 +784,7 @@ namespace ERPApp.DAL.Marketing
                 objSqlHelperNonSt.CreateInParameter("PI_MKT_APPR_DOCNO", Cust_id);
                 objSqlHelperNonSt.CreateInParameter("PI_APPR_USERID", User_id);
                 objSqlHelperNonSt.CreateCursorParameter("!VAR!", "!VAR!");
-                dsrtnds = objSqlHelperNonSt.ExecuteQuery("MKT_QUOT_ROUTING_WF_PKG.MKT_QWS_ROUT_SEL");
+                dsrtnds = objSqlHelperNonSt.ExecuteQuery("MKT_QWS_ROUTING_WF_PKG.MKT_QWS_ROUT_SEL");
                 return dsrtnds;
             }
             catch (Exception)
