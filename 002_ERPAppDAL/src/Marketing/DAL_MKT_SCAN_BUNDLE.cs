@@ -55,6 +55,8 @@ namespace ERPApp.DAL.Marketing
 
             // This is a shared instance, so it has to be cleared before the three inputs are
             // added.
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
 
             try
@@ -72,6 +74,7 @@ namespace ERPApp.DAL.Marketing
             catch (Exception)
             {
                 throw;
+            }
             }
         }
     }
