@@ -439,8 +439,8 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
 
-                //Input Declaration FROM_SESSION 
-                objSqlHelper.CreateInParameter("PI_FROM_SESSION", objBE_HRM_EMP_LEAVE_DETAILS.FROM_SESSION);
+                //Input Declaration LEAVE_DET_ID 
+                objSqlHelper.CreateInParameter("PI_LEAVE_DET_ID", objBE_HRM_EMP_LEAVE_DETAILS.LEAVE_DET_ID);
 
                 string c = objSqlHelper.ExecuteNonquery("HRM_EMP_LEAVE_DETAILS_PKG.HRM_EMP_LV_DET_DEL_PRC");
 

@@ -119,9 +119,9 @@ namespace ERPApp.DAL
             {
                  this.objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF","OUT1");
                 this.objSqlHelper.CreateOutParameter("PO_RETCODE","OUT2");
-                // The delete sends only PI_LAST_UPDATE_DATE. That value is all the procedure
-                // receives to pick the rows.
-                this.objSqlHelper.CreateInParameter("PI_LAST_UPDATE_DATE",objBE_HRM_QTR_READINGS.LAST_UPDATE_DATE);
+                // The delete sends only PI_QTR_READING_ID. That id is all the procedure receives to
+                // pick the row.
+                this.objSqlHelper.CreateInParameter("PI_QTR_READING_ID",objBE_HRM_QTR_READINGS.QTR_READING_ID);
                 string strnonquery=this.objSqlHelper.ExecuteNonquery("HRM_QTR_READINGS_PKG.HRM_QTR_READINGS_DELETE_PRC");
                 return strnonquery;
             }
