@@ -451,9 +451,9 @@ namespace ERPApp.DAL
 
                 objSqlHelper.CreateInParameter("PI_DIVISION_ID", objBE_ADM_SR_HEADERS.DIVISION_ID);
                 objSqlHelper.CreateInParameter("PI_PARTY_TYPE", objBE_ADM_SR_HEADERS.PARTY_TYPE);
-                objSqlHelper.CreateInParameter("PI_PARTY_TYPE", objBE_ADM_SR_HEADERS.COL_NAME);
-                objSqlHelper.CreateInParameter("PI_PARTY_TYPE", objBE_ADM_SR_HEADERS.FIELD_VALUE);
-                objSqlHelper.CreateInParameter("PI_PARTY_TYPE", objBE_ADM_SR_HEADERS.NO_PAGES);
+                objSqlHelper.CreateInParameter("PI_COL_NAME", objBE_ADM_SR_HEADERS.COL_NAME);
+                objSqlHelper.CreateInParameter("PI_FIELD_VALUE", objBE_ADM_SR_HEADERS.FIELD_VALUE);
+                objSqlHelper.CreateInParameter("PI_NO_PAGES", objBE_ADM_SR_HEADERS.NO_PAGES);
               
                 objSqlHelper.CreateCursorParameter("!VAR!", "!VAR!");
 

@@ -216,9 +216,9 @@ namespace ERPApp.DAL
             {
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
-                objSqlHelper.CreateInParameter("PI_CREATED_BY", objBE_INV_GRN_BATCH_LINES.SOURCE_DOCUMENT);
+                objSqlHelper.CreateInParameter("PI_SOURCE_DOCUMENT", objBE_INV_GRN_BATCH_LINES.SOURCE_DOCUMENT);
                 objSqlHelper.CreateInParameter("PI_CREATED_BY", objBE_INV_GRN_BATCH_LINES.CREATED_BY);
-                objSqlHelper.CreateInParameter("PI_CREATED_BY", objBE_INV_GRN_BATCH_LINES.GRN_HEADER_ID);
+                objSqlHelper.CreateInParameter("PI_GRN_HEADER_ID", objBE_INV_GRN_BATCH_LINES.GRN_HEADER_ID);
 
                 String val = objSqlHelper.ExecuteNonquery("INV_BATCHES_PKG.INV_BATCHES_INSERT_GRN");
                 return val;

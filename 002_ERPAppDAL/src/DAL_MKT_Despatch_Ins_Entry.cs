@@ -185,7 +185,7 @@ namespace ERPApp.DAL
         {
             objSqlHelper.ClearParameters();
             objSqlHelper.CreateInParameter("PI_DIVISION_ID", ObjBE_MKT_Despatch_Ins_Entry.DIVISION_ID);
-            objSqlHelper.CreateInParameter("PI_DIVISION_ID", ObjBE_MKT_Despatch_Ins_Entry.CUST_ID);
+            objSqlHelper.CreateInParameter("PI_CUST_ID", ObjBE_MKT_Despatch_Ins_Entry.CUST_ID);
             objSqlHelper.CreateCursorParameter("!VAR!", "!VAR!");
             return objSqlHelper.ExecuteQuery("MKT_DESPATCH_INS_ENTRY_PKG.MKT_AO_SO_CUST_SELECT_PRC");
         }

@@ -132,7 +132,7 @@ namespace ERPApp.DAL
             try
             {
                 objSqlHelper.CreateInParameter("PARITEMTYPE", objMKT_EXCISE_ENTRY.ITEM_EXCISE_TYPE);
-                objSqlHelper.CreateInParameter("PARITEMTYPE", objMKT_EXCISE_ENTRY.DIVISION_ID);
+                objSqlHelper.CreateInParameter("PARDIVISION", objMKT_EXCISE_ENTRY.DIVISION_ID);
                 objSqlHelper.CreateCursorParameter("!VAR!", "!VAR!");
                 DataSet ssTransNo = objSqlHelper.ExecuteQuery("EXCISE_PKG.GET_EXCISE_ENTRY_DETAIL");
                 return ssTransNo;

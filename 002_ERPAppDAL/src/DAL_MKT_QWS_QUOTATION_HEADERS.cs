@@ -100,7 +100,7 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateInParameter("PI_CREATION_DATE", objBE_MKT_QWS_QUOTATION_HEADERS.CREATION_DATE);
                 objSqlHelper.CreateInParameter("PI_LAST_UPDATED_BY", objBE_MKT_QWS_QUOTATION_HEADERS.LAST_UPDATED_BY);
                 objSqlHelper.CreateInParameter("PI_LAST_UPDATE_DATE", objBE_MKT_QWS_QUOTATION_HEADERS.LAST_UPDATE_DATE);
-                objSqlHelper.CreateInParameter("PI_LAST_UPDATE_DATE", objBE_MKT_QWS_QUOTATION_HEADERS.PRODUCT_TYPE_FLAG);
+                objSqlHelper.CreateInParameter("PI_PRODUCT_TYPE_FLAG", objBE_MKT_QWS_QUOTATION_HEADERS.PRODUCT_TYPE_FLAG);
                 objSqlHelper.CreateInParameter("PI_ORDER_TYPE_ID", objBE_MKT_QWS_QUOTATION_HEADERS.ORDER_TYPE_ID);
                 objSqlHelper.CreateInParameter("PI_ENQUIRY_NUMBER", objBE_MKT_QWS_QUOTATION_HEADERS.ENQUIRY_NUMBER);
                 objSqlHelper.CreateInParameter("PI_ENQUIRY_REC_DATE", objBE_MKT_QWS_QUOTATION_HEADERS.ENQUIRY_REC_DATE);
