@@ -321,3 +321,47 @@ namespace ERPApp.Tests.Jobs
         }
     }
 }
+
+namespace ERPApp.Tests.Jobs
+{
+    /// <summary>Saves and deletes that send each value under its own parameter, keyed by the row's id.</summary>
+    public class BindingTests
+    {
+        [Fact]
+        public void DeletingAnEmployeeKeepsTheOthersOfTheSameGender()
+        {
+            BS_HRM_EMPLOYEES employees = new BS_HRM_EMPLOYEES();
+            employees.HRM_EMPLOYEESInsert(new BE_HRM_EMPLOYEES { EMPLOYEE_ID = "EMP-9101", GENDER = "F", DIVISION_ID = "91" });
+            employees.HRM_EMPLOYEESInsert(new BE_HRM_EMPLOYEES { EMPLOYEE_ID = "EMP-9102", GENDER = "F", DIVISION_ID = "91" });
+
+            employees.HRM_EMPLOYEESDelete(new BE_HRM_EMPLOYEES { EMPLOYEE_ID = "EMP-9101", GENDER = "F", DIVISION_ID = "91" });
+
+            DataTable left = employees.HRM_EMPLOYEESSelect(new BE_HRM_EMPLOYEES { DIVISION_ID = "91" }).Tables[0];
+            Assert.Equal(new[] { "EMP-9102" }, left.Rows.Cast<DataRow>().Select(r => r["EMPLOYEE_ID"].ToString()));
+        }
+
+        [Fact]
+        public void PaymentUpdateKeepsTheCostCentreApartFromTheWarehouse()
+        {
+            BS_FIN_AP_PMNT_HEADERS payments = new BS_FIN_AP_PMNT_HEADERS();
+            payments.FIN_AP_PMNT_HEADERSInsert(new BE_FIN_AP_PMNT_HEADERS { AP_HEADER_ID = "APH-9301", AP_DOC_NUMBER = "PAY-9301", DIVISION_ID = "1", INVTYPE = "NONURD" });
+
+            payments.FIN_AP_PMNT_HD_MISC_UPD(new BE_FIN_AP_PMNT_HEADERS { AP_HEADER_ID = "APH-9301", DIVISION_ID = "1", COST_CENTER_ID = "CC-17", WAREHOUSE_ID = "WH-3" });
+
+            DataRow header = payments.FIN_AP_PMNT_HEADERSSelectID(new BE_FIN_AP_PMNT_HEADERS { AP_HEADER_ID = "APH-9301" }).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("CC-17", header["COST_CENTER_ID"]);
+            Assert.Equal("WH-3", header["WAREHOUSE_ID"]);
+        }
+
+        [Fact]
+        public void VisitorTimesAreReadDayFirst()
+        {
+            BS_COM_VISITORS_GATEPASS visitors = new BS_COM_VISITORS_GATEPASS();
+            visitors.COM_VISITOR_INSERT_PRC(new BE_COM_VISITORS_GATEPASS { VISITOR_ID = "VIS-9401", DIVISION_ID = "94", VISITOR_NAME = "Supplier auditor", TIME_IN = "25/12/2024 09:30", TIME_OUT = "03/01/2025 17:45" });
+
+            DataRow visit = Rows.Where(visitors.COM_VISITOR_SELECT_HEAD(new BE_COM_VISITORS_GATEPASS { DIVISION_ID = "94" }).Tables[0], "VISITOR_ID", "VIS-9401").Single();
+            Assert.Equal("25/12/2024 09:30", visit["TIME_IN"]);
+            Assert.Equal("03/01/2025 17:45", visit["TIME_OUT"]);
+        }
+    }
+}
