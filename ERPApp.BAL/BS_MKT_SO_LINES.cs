@@ -59,8 +59,8 @@ namespace ERPApp.BAL
         public DataSet MKT_SO_SEL_AO_GEN_PRC_T(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
         {
             DAL_MKT_SO_LINES objDAL_MKT_SO_LINES = new DAL_MKT_SO_LINES();
-            DataSet strXml = objDAL_MKT_SO_LINES.MKT_SO_SEL_AO_GEN_PRC_T(objBE_MKT_SO_LINES);
-            return strXml;
+            DataSet ds = objDAL_MKT_SO_LINES.MKT_SO_SEL_AO_GEN_PRC_T(objBE_MKT_SO_LINES);
+            return ds;
         }
 
         /// <summary>
@@ -70,8 +70,8 @@ namespace ERPApp.BAL
         public DataSet MKT_AO_ALREADY_CHECK(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
         {
             DAL_MKT_SO_LINES objDAL_MKT_SO_LINES = new DAL_MKT_SO_LINES();
-            DataSet strXml = objDAL_MKT_SO_LINES.MKT_AO_ALREADY_CHECK(objBE_MKT_SO_LINES);
-            return strXml;
+            DataSet ds = objDAL_MKT_SO_LINES.MKT_AO_ALREADY_CHECK(objBE_MKT_SO_LINES);
+            return ds;
         }
 
         /// <summary>
@@ -137,8 +137,8 @@ namespace ERPApp.BAL
         public DataSet MKT_SO_LINES_SELBYHDRID_PRC(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
         {
             DAL_MKT_SO_LINES objDAL_MKT_SO_LINES = new DAL_MKT_SO_LINES();
-            DataSet strXml = objDAL_MKT_SO_LINES.MKT_SO_LINES_SELBYHDRID_PRC(objBE_MKT_SO_LINES);
-            return strXml;
+            DataSet ds = objDAL_MKT_SO_LINES.MKT_SO_LINES_SELBYHDRID_PRC(objBE_MKT_SO_LINES);
+            return ds;
         }
 
         /// <summary>
@@ -147,22 +147,22 @@ namespace ERPApp.BAL
         public DataSet MKT_SO_LINES_SEL_MAX_PRC(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
         {
             DAL_MKT_SO_LINES objDAL_MKT_SO_LINES = new DAL_MKT_SO_LINES();
-            DataSet strXml = objDAL_MKT_SO_LINES.MKT_SO_LINES_SEL_MAX_PRC(objBE_MKT_SO_LINES);
-            return strXml;
+            DataSet ds = objDAL_MKT_SO_LINES.MKT_SO_LINES_SEL_MAX_PRC(objBE_MKT_SO_LINES);
+            return ds;
         }
 
         public DataSet MKT_SO_SEL_ORDERNO_PRC(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
         {
             DAL_MKT_SO_LINES objDAL_MKT_SO_LINES = new DAL_MKT_SO_LINES();
-            DataSet strXml = objDAL_MKT_SO_LINES.MKT_SO_SEL_ORDERNO_PRC(objBE_MKT_SO_LINES);
-            return strXml;
+            DataSet ds = objDAL_MKT_SO_LINES.MKT_SO_SEL_ORDERNO_PRC(objBE_MKT_SO_LINES);
+            return ds;
         }
 
         public DataSet MKT_SO_SEL_ORDERNO_EXT_PRC(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
         {
             DAL_MKT_SO_LINES objDAL_MKT_SO_LINES = new DAL_MKT_SO_LINES();
-            DataSet strXml = objDAL_MKT_SO_LINES.MKT_SO_SEL_ORDERNO_EXT_PRC(objBE_MKT_SO_LINES);
-            return strXml;
+            DataSet ds = objDAL_MKT_SO_LINES.MKT_SO_SEL_ORDERNO_EXT_PRC(objBE_MKT_SO_LINES);
+            return ds;
         }
 
         /// <summary>
@@ -172,27 +172,27 @@ namespace ERPApp.BAL
         public DataSet MKT_SO_SEL_ORDERNO_EXT_PRC_count(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
         {
             DAL_MKT_SO_LINES objDAL_MKT_SO_LINES = new DAL_MKT_SO_LINES();
-            DataSet strXml = objDAL_MKT_SO_LINES.MKT_SO_SEL_ORDERNO_EXT_PRC_count(objBE_MKT_SO_LINES);
-            return strXml;
+            DataSet ds = objDAL_MKT_SO_LINES.MKT_SO_SEL_ORDERNO_EXT_PRC_count(objBE_MKT_SO_LINES);
+            return ds;
         }
         public DataSet MKT_EXT_SO_SEL_ORDERNO_PRC(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
         {
             DAL_MKT_SO_LINES objDAL_MKT_SO_LINES = new DAL_MKT_SO_LINES();
-            DataSet strXml = objDAL_MKT_SO_LINES.MKT_EXT_SO_SEL_ORDERNO_PRC(objBE_MKT_SO_LINES);
-            return strXml;
+            DataSet ds = objDAL_MKT_SO_LINES.MKT_EXT_SO_SEL_ORDERNO_PRC(objBE_MKT_SO_LINES);
+            return ds;
         }
 
         public DataSet MKT_COPY_SO_SEL_ORDERNO_PRC_EXT(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
         {
             DAL_MKT_SO_LINES objDAL_MKT_SO_LINES = new DAL_MKT_SO_LINES();
-            DataSet strXml = objDAL_MKT_SO_LINES.MKT_COPY_SO_SEL_ORDERNO_PRC_EXT(objBE_MKT_SO_LINES);
-            return strXml;
+            DataSet ds = objDAL_MKT_SO_LINES.MKT_COPY_SO_SEL_ORDERNO_PRC_EXT(objBE_MKT_SO_LINES);
+            return ds;
         }
         public DataSet MKT_COPY_SO_SEL_ORDERNO_PRC(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
         {
             DAL_MKT_SO_LINES objDAL_MKT_SO_LINES = new DAL_MKT_SO_LINES();
-            DataSet strXml = objDAL_MKT_SO_LINES.MKT_COPY_SO_SEL_ORDERNO_PRC(objBE_MKT_SO_LINES);
-            return strXml;
+            DataSet ds = objDAL_MKT_SO_LINES.MKT_COPY_SO_SEL_ORDERNO_PRC(objBE_MKT_SO_LINES);
+            return ds;
         }
 
         public string MKT_SO_LINES_UPD_AO_PRC(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
@@ -205,15 +205,15 @@ namespace ERPApp.BAL
         public DataSet MKT_SO_SEL_AO_PRC(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
         {
             DAL_MKT_SO_LINES objDAL_MKT_SO_LINES = new DAL_MKT_SO_LINES();
-            DataSet strXml = objDAL_MKT_SO_LINES.MKT_SO_SEL_AO_PRC(objBE_MKT_SO_LINES);
-            return strXml;
+            DataSet ds = objDAL_MKT_SO_LINES.MKT_SO_SEL_AO_PRC(objBE_MKT_SO_LINES);
+            return ds;
         }
 
         public DataSet MKT_SO_SEL_AO_GEN_PRC(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
         {
             DAL_MKT_SO_LINES objDAL_MKT_SO_LINES = new DAL_MKT_SO_LINES();
-            DataSet strXml = objDAL_MKT_SO_LINES.MKT_SO_SEL_AO_GEN_PRC(objBE_MKT_SO_LINES);
-            return strXml;
+            DataSet ds = objDAL_MKT_SO_LINES.MKT_SO_SEL_AO_GEN_PRC(objBE_MKT_SO_LINES);
+            return ds;
         }
 
         /// <summary>
@@ -231,8 +231,8 @@ namespace ERPApp.BAL
         public DataSet MKT_ACCEPTANCE_ORDER_SEL(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
         {
             DAL_MKT_SO_LINES objDAL_MKT_SO_LINES = new DAL_MKT_SO_LINES();
-            DataSet strXml = objDAL_MKT_SO_LINES.MKT_ACCEPTANCE_ORDER_SEL(objBE_MKT_SO_LINES);
-            return strXml;
+            DataSet ds = objDAL_MKT_SO_LINES.MKT_ACCEPTANCE_ORDER_SEL(objBE_MKT_SO_LINES);
+            return ds;
         }
 
 
@@ -240,15 +240,15 @@ namespace ERPApp.BAL
         public DataSet MKT_SO_SEL_FOR_PACK_PRC(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
         {
             DAL_MKT_SO_LINES objDAL_MKT_SO_LINES = new DAL_MKT_SO_LINES();
-            DataSet strXml = objDAL_MKT_SO_LINES.MKT_SO_SEL_FOR_PACK_PRC(objBE_MKT_SO_LINES);
-            return strXml;
+            DataSet ds = objDAL_MKT_SO_LINES.MKT_SO_SEL_FOR_PACK_PRC(objBE_MKT_SO_LINES);
+            return ds;
         }
 
         public DataSet MKT_SO_SEL_LID_PACK_PRC(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
         {
             DAL_MKT_SO_LINES objDAL_MKT_SO_LINES = new DAL_MKT_SO_LINES();
-            DataSet strXml = objDAL_MKT_SO_LINES.MKT_SO_SEL_LID_PACK_PRC(objBE_MKT_SO_LINES);
-            return strXml;
+            DataSet ds = objDAL_MKT_SO_LINES.MKT_SO_SEL_LID_PACK_PRC(objBE_MKT_SO_LINES);
+            return ds;
         }
 
         public string MKT_SO_LINES_UPD_PRO_CLR_PRC(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
@@ -261,15 +261,15 @@ namespace ERPApp.BAL
         public DataSet MKT_SO_SEL_ITEM_ID_PRC(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
         {
             DAL_MKT_SO_LINES objDAL_MKT_SO_LINES = new DAL_MKT_SO_LINES();
-            DataSet strXml = objDAL_MKT_SO_LINES.MKT_SO_SEL_ITEM_ID_PRC(objBE_MKT_SO_LINES);
-            return strXml;
+            DataSet ds = objDAL_MKT_SO_LINES.MKT_SO_SEL_ITEM_ID_PRC(objBE_MKT_SO_LINES);
+            return ds;
         }
 
         public DataSet MKT_SO_SEL_AO_SOHID_PRC(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
         {
             DAL_MKT_SO_LINES objDAL_MKT_SO_LINES = new DAL_MKT_SO_LINES();
-            DataSet strXml = objDAL_MKT_SO_LINES.MKT_SO_SEL_AO_SOHID_PRC(objBE_MKT_SO_LINES);
-            return strXml;
+            DataSet ds = objDAL_MKT_SO_LINES.MKT_SO_SEL_AO_SOHID_PRC(objBE_MKT_SO_LINES);
+            return ds;
         }
 
         public string MKT_SO_LINES_HIST_INS_PRC(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
@@ -300,15 +300,15 @@ namespace ERPApp.BAL
         public DataSet MKT_SO_LINES_SELBYLINEID_PRC(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
         {
             DAL_MKT_SO_LINES objDAL_MKT_SO_LINES = new DAL_MKT_SO_LINES();
-            DataSet strXml = objDAL_MKT_SO_LINES.MKT_SO_LINES_SELBYLINEID_PRC(objBE_MKT_SO_LINES);
-            return strXml;
+            DataSet ds = objDAL_MKT_SO_LINES.MKT_SO_LINES_SELBYLINEID_PRC(objBE_MKT_SO_LINES);
+            return ds;
         }
 
         public DataSet MKT_EXT_MAT_READ_AONO_SEL(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
         {
             DAL_MKT_SO_LINES objDAL_MKT_SO_LINES = new DAL_MKT_SO_LINES();
-            DataSet strXml = objDAL_MKT_SO_LINES.MKT_EXT_MAT_READ_AONO_SEL(objBE_MKT_SO_LINES);
-            return strXml;
+            DataSet ds = objDAL_MKT_SO_LINES.MKT_EXT_MAT_READ_AONO_SEL(objBE_MKT_SO_LINES);
+            return ds;
         }
 
         public string MKT_EXT_MAT_READ_UPDATE(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
@@ -321,8 +321,8 @@ namespace ERPApp.BAL
         public DataSet MKT_EXT_MAT_READ_SHIP_SEL(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
         {
             DAL_MKT_SO_LINES objDAL_MKT_SO_LINES = new DAL_MKT_SO_LINES();
-            DataSet strXml = objDAL_MKT_SO_LINES.MKT_EXT_MAT_READ_SHIP_SEL(objBE_MKT_SO_LINES);
-            return strXml;
+            DataSet ds = objDAL_MKT_SO_LINES.MKT_EXT_MAT_READ_SHIP_SEL(objBE_MKT_SO_LINES);
+            return ds;
         }
 
         public string MKT_EXT_MAT_READ_SHIP_UPD(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
@@ -339,8 +339,8 @@ namespace ERPApp.BAL
         public DataSet MKT_AO_AMEND_ALLOC_CHK_PRC(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
         {
             DAL_MKT_SO_LINES objDAL_MKT_SO_LINES = new DAL_MKT_SO_LINES();
-            DataSet strXml = objDAL_MKT_SO_LINES.MKT_AO_AMEND_ALLOC_CHK_PRC(objBE_MKT_SO_LINES);
-            return strXml;
+            DataSet ds = objDAL_MKT_SO_LINES.MKT_AO_AMEND_ALLOC_CHK_PRC(objBE_MKT_SO_LINES);
+            return ds;
         }
 
         public string MKT_SO_LINES_UPDATE_AMD_PRC(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
@@ -350,27 +350,24 @@ namespace ERPApp.BAL
             return strMessage;
         }
 
-        /// <summary>
-        /// The local is named strXml but holds the data layer's string message.
-        /// </summary>
         public string MKT_SO_LINENoUpdate(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
         {
             DAL_MKT_SO_LINES objDAL_MKT_SO_LINES = new DAL_MKT_SO_LINES();
-            string strXml = objDAL_MKT_SO_LINES.MKT_SO_LINENoUpdate(objBE_MKT_SO_LINES);
-            return strXml;
+            string strMessage = objDAL_MKT_SO_LINES.MKT_SO_LINENoUpdate(objBE_MKT_SO_LINES);
+            return strMessage;
         }
 
         public DataSet MKT_SO_SEL_ORDERNO_EXT_PRC_M(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
         {
             DAL_MKT_SO_LINES objDAL_MKT_SO_LINES = new DAL_MKT_SO_LINES();
-            DataSet strXml = objDAL_MKT_SO_LINES.MKT_SO_SEL_ORDERNO_EXT_PRC_M(objBE_MKT_SO_LINES);
-            return strXml;
+            DataSet ds = objDAL_MKT_SO_LINES.MKT_SO_SEL_ORDERNO_EXT_PRC_M(objBE_MKT_SO_LINES);
+            return ds;
         }
         public DataSet MKT_PACKING_LIST_NEW_CFT(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
         {
             DAL_MKT_SO_LINES objDAL_MKT_SO_LINES = new DAL_MKT_SO_LINES();
-            DataSet strXml = objDAL_MKT_SO_LINES.MKT_PACKING_LIST_NEW_CFT(objBE_MKT_SO_LINES);
-            return strXml;
+            DataSet ds = objDAL_MKT_SO_LINES.MKT_PACKING_LIST_NEW_CFT(objBE_MKT_SO_LINES);
+            return ds;
         }
 
         /// <summary>
@@ -393,8 +390,8 @@ namespace ERPApp.BAL
         public DataSet MKT_SO_SEL_ORDERNO_PRCS(BE_MKT_SO_LINES objBE_MKT_SO_LINES)
         {
             DAL_MKT_SO_LINES objDAL_MKT_SO_LINES = new DAL_MKT_SO_LINES();
-            DataSet strXml = objDAL_MKT_SO_LINES.MKT_SO_SEL_ORDERNO_PRCS(objBE_MKT_SO_LINES);
-            return strXml;
+            DataSet ds = objDAL_MKT_SO_LINES.MKT_SO_SEL_ORDERNO_PRCS(objBE_MKT_SO_LINES);
+            return ds;
         }
         #endregion NEW CODING
     }

@@ -38,15 +38,15 @@ namespace ERPApp.BAL
         {
             DAL_MKT_TDC_SPECS objDAL_MKT_TDC_SPECS = new DAL_MKT_TDC_SPECS();
             // The variable name says Xml, but the value is a DataSet passed through unchanged.
-            DataSet strXml = objDAL_MKT_TDC_SPECS.MKT_TDC_SPECSSelect(objBE_MKT_TDC_SPECS);
-            return strXml;
+            DataSet ds = objDAL_MKT_TDC_SPECS.MKT_TDC_SPECSSelect(objBE_MKT_TDC_SPECS);
+            return ds;
         }
 
         public DataSet MKT_TDC_SPECSSelectID(BE_MKT_TDC_SPECS objBE_MKT_TDC_SPECS)
         {
             DAL_MKT_TDC_SPECS objDAL_MKT_TDC_SPECS = new DAL_MKT_TDC_SPECS();
-            DataSet strXml = objDAL_MKT_TDC_SPECS.MKT_TDC_SPECSSelectID(objBE_MKT_TDC_SPECS);
-            return strXml;
+            DataSet ds = objDAL_MKT_TDC_SPECS.MKT_TDC_SPECSSelectID(objBE_MKT_TDC_SPECS);
+            return ds;
         }
 
         /// <summary>
@@ -56,8 +56,8 @@ namespace ERPApp.BAL
         public DataSet MKT_TDC_SPECSSelectAGTC(BE_MKT_TDC_SPECS objBE_MKT_TDC_SPECS)
         {
             DAL_MKT_TDC_SPECS objDAL_MKT_TDC_SPECS = new DAL_MKT_TDC_SPECS();
-            DataSet strXml = objDAL_MKT_TDC_SPECS.MKT_TDC_SPECSSelectID(objBE_MKT_TDC_SPECS);
-            return strXml;
+            DataSet ds = objDAL_MKT_TDC_SPECS.MKT_TDC_SPECSSelectID(objBE_MKT_TDC_SPECS);
+            return ds;
         }
 
         #endregion MKT_TDC_SPECS
