@@ -134,8 +134,8 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateInParameter("PARITEMTYPE", objMKT_EXCISE_ENTRY.ITEM_EXCISE_TYPE);
                 objSqlHelper.CreateInParameter("PARDIVISION", objMKT_EXCISE_ENTRY.DIVISION_ID);
                 objSqlHelper.CreateCursorParameter("!VAR!", "!VAR!");
-                DataSet ssTransNo = objSqlHelper.ExecuteQuery("EXCISE_PKG.GET_EXCISE_ENTRY_DETAIL");
-                return ssTransNo;
+                DataSet dsResult = objSqlHelper.ExecuteQuery("EXCISE_PKG.GET_EXCISE_ENTRY_DETAIL");
+                return dsResult;
             }
             catch (Exception)
             {

@@ -674,8 +674,8 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
                 objSqlHelper.CreateInParameter("PI_QUOTATION_ID", objBE_MKT_QWS_QUOTATION_LINES.WS_NUMBER);
                 objSqlHelper.CreateCursorParameter("!VAR!", "!VAR!");
-                 DataSet intResult = objSqlHelper.ExecuteQuery("MKT_QWS_QUOTATION_LINES_PKG.MKT_QWS_SEL_ST_QU_GN_PRC");
-                return intResult;
+                 DataSet dsResult = objSqlHelper.ExecuteQuery("MKT_QWS_QUOTATION_LINES_PKG.MKT_QWS_SEL_ST_QU_GN_PRC");
+                return dsResult;
 
 
             }
@@ -946,8 +946,8 @@ namespace ERPApp.DAL
                 
                 objSqlHelper.CreateCursorParameter("!VAR!", "!VAR!");
 
-                DataSet intResult = objSqlHelper.ExecuteQuery("MKT_QWS_QUOTATION_LINES_PKG.MKT_Q_SERIES_SEL");
-                return intResult;
+                DataSet dsResult = objSqlHelper.ExecuteQuery("MKT_QWS_QUOTATION_LINES_PKG.MKT_Q_SERIES_SEL");
+                return dsResult;
             }
             catch (Exception exception)
             {

@@ -98,8 +98,8 @@ namespace ERPApp.DAL
 
                // The cursor parameter carries the result rows back into the returned DataSet.
                objSqlHelper.CreateCursorParameter("!VAR!", "!VAR!");
-               DataSet strRetCode = objSqlHelper.ExecuteQuery("PUR_OFS_PKG.PUR_LINE_REMARKS_SELBYID_PRC");
-               return strRetCode;
+               DataSet dsResult = objSqlHelper.ExecuteQuery("PUR_OFS_PKG.PUR_LINE_REMARKS_SELBYID_PRC");
+               return dsResult;
            }
            catch (Exception ex)
            {
