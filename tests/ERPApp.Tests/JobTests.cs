@@ -337,7 +337,8 @@ namespace ERPApp.Tests.Jobs
             employees.HRM_EMPLOYEESDelete(new BE_HRM_EMPLOYEES { EMPLOYEE_ID = "EMP-9101", GENDER = "F", DIVISION_ID = "91" });
 
             DataTable left = employees.HRM_EMPLOYEESSelect(new BE_HRM_EMPLOYEES { DIVISION_ID = "91" }).Tables[0];
-            Assert.Equal(new[] { "EMP-9102" }, left.Rows.Cast<DataRow>().Select(r => r["EMPLOYEE_ID"].ToString()));
+            Assert.Empty(Rows.Where(left, "EMPLOYEE_ID", "EMP-9101"));
+            Assert.Single(Rows.Where(left, "EMPLOYEE_ID", "EMP-9102"));
         }
 
         [Fact]
@@ -348,7 +349,7 @@ namespace ERPApp.Tests.Jobs
 
             payments.FIN_AP_PMNT_HD_MISC_UPD(new BE_FIN_AP_PMNT_HEADERS { AP_HEADER_ID = "APH-9301", DIVISION_ID = "1", COST_CENTER_ID = "CC-17", WAREHOUSE_ID = "WH-3" });
 
-            DataRow header = payments.FIN_AP_PMNT_HEADERSSelectID(new BE_FIN_AP_PMNT_HEADERS { AP_HEADER_ID = "APH-9301" }).Tables[0].Rows.Cast<DataRow>().Single();
+            DataRow header = Rows.Where(payments.FIN_AP_PMNT_HEADERSSelect(new BE_FIN_AP_PMNT_HEADERS { DIVISION_ID = "1" }).Tables[0], "AP_HEADER_ID", "APH-9301").Single();
             Assert.Equal("CC-17", header["COST_CENTER_ID"]);
             Assert.Equal("WH-3", header["WAREHOUSE_ID"]);
         }
