@@ -1,7 +1,6 @@
 using ERPApp.BE;
 using System.Data;
 using System;
-using System.Threading;
 
 namespace ERPApp.DAL
 {
@@ -21,7 +20,8 @@ namespace ERPApp.DAL
         //to insert a OFS Lines
         public string PUR_OFS_LINESInsert(BE_PUR_OFS_LINES objBE_PUR_OFS_LINES)
         {
-            Monitor.Enter(objSqlHelper);
+            lock (objSqlHelper)
+            {
             // This must run before any parameter is added, or values from the previous call on the
             // shared helper would be sent along with this one.
             objSqlHelper.ClearParameters();
@@ -62,15 +62,13 @@ namespace ERPApp.DAL
                 // logging happens here.
                 throw;
             }
-            finally
-            {
-                Monitor.Exit(objSqlHelper);
             }
         }
         //Update OFS Line
         public string PUR_OFS_LINESUpdate(BE_PUR_OFS_LINES objBE_PUR_OFS_LINES)
         {
-            Monitor.Enter(objSqlHelper);
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -99,9 +97,6 @@ namespace ERPApp.DAL
             {
                 throw;
             }
-            finally
-            {
-                Monitor.Exit(objSqlHelper);
             }
         }
         //OFS Select using Header ID
@@ -167,7 +162,8 @@ namespace ERPApp.DAL
         //for Insert
         public string PUR_APPROVAL_AMC_LINES_INSERT(BE_PUR_OFS_LINES objBE_PUR_OFS_LINES)
         {
-            Monitor.Enter(objSqlHelper);
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -190,16 +186,14 @@ namespace ERPApp.DAL
             {
                 throw;
             }
-            finally
-            {
-                Monitor.Exit(objSqlHelper);
             }
         }
 
         //for Update
         public string PUR_APPROVAL_AMC_LINES_UPDATE(BE_PUR_OFS_LINES objBE_PUR_OFS_LINES)
         {
-            Monitor.Enter(objSqlHelper);
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -222,16 +216,14 @@ namespace ERPApp.DAL
             {
                 throw;
             }
-            finally
-            {
-                Monitor.Exit(objSqlHelper);
             }
         }
 
         //for isert old history
         public string PUR_APPROVAL_AMC_OLD_HIST_INST(BE_PUR_OFS_LINES objBE_PUR_OFS_LINES)
         {
-            Monitor.Enter(objSqlHelper);
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -256,16 +248,14 @@ namespace ERPApp.DAL
             {
                 throw;
             }
-            finally
-            {
-                Monitor.Exit(objSqlHelper);
             }
         }
 
         //for update  old history
         public string PUR_APPROVAL_AMC_OLD_HIST_UPDT(BE_PUR_OFS_LINES objBE_PUR_OFS_LINES)
         {
-            Monitor.Enter(objSqlHelper);
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -289,9 +279,6 @@ namespace ERPApp.DAL
             {
                 throw;
             }
-            finally
-            {
-                Monitor.Exit(objSqlHelper);
             }
         }
 
@@ -360,7 +347,8 @@ namespace ERPApp.DAL
         //AMC Approval Line insert for PO
         public string PUR_APPROVAL_AMC_LINE_INSRT_PO(BE_PUR_OFS_LINES objBE_PUR_OFS_LINES)
         {
-            Monitor.Enter(objSqlHelper);
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -382,16 +370,14 @@ namespace ERPApp.DAL
             {
                 throw;
             }
-            finally
-            {
-                Monitor.Exit(objSqlHelper);
             }
         }
 
         //AMC Approval Line update for PO
         public string PUR_APPROVAL_AMC_LINE_UPDT_PO(BE_PUR_OFS_LINES objBE_PUR_OFS_LINES)
         {
-            Monitor.Enter(objSqlHelper);
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -411,9 +397,6 @@ namespace ERPApp.DAL
             {
                 throw;
             }
-            finally
-            {
-                Monitor.Exit(objSqlHelper);
             }
         }
 

@@ -320,10 +320,7 @@ namespace ERPApp.Tests.Jobs
             Assert.Equal(document, (byte[])rows.Rows.Cast<DataRow>().Single()["FILE_REF_DOC"]);
         }
     }
-}
 
-namespace ERPApp.Tests.Jobs
-{
     /// <summary>Saves and deletes that send each value under its own parameter, keyed by the row's id.</summary>
     public class BindingTests
     {
