@@ -28,7 +28,7 @@ namespace ERPApp.BAL
         }
         public DataSet MKT_LEAD_MASTERSelectID(BE_MKT_LEAD_MASTER objBE_MKT_LEAD_MASTER)
         {
-            return new DAL_MKT_LEAD_MASTER().MKT_LEAD_MASTERSelCodeAG(objBE_MKT_LEAD_MASTER);
+            return new DAL_MKT_LEAD_MASTER().MKT_LE_MAS_SEL_BY_ID_EMP_PRC(objBE_MKT_LEAD_MASTER);
         }
 
         public DataSet MKT_LEAD_MASTERSelectAGTC(BE_MKT_LEAD_MASTER objBE_MKT_LEAD_MASTER)

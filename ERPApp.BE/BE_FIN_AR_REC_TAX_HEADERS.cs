@@ -4,6 +4,7 @@ namespace ERPApp.BE
     {
         public string AR_RECEIPT_HEADER_ID { get; set; }
         public string CREATED_BY { get; set; }
+        public string DIVISION_ID { get; set; }
         public string TAX_GROUP_ID { get; set; }
         public string TAX_GROUP_LINE_ID { get; set; }
         public string LINE_NUMBER { get; set; }

@@ -33,5 +33,18 @@ namespace ERPApp.BE
         public string STATUS_CANC { get; set; }
         public string FROM_DATE { get; set; }
         public string ORDER_TYPE_ID { get; set; }
+        public string ENQUIRY_CODE { get; set; }
+        public string CREATED_BY { get; set; }
+        public string CREATION_DATE { get; set; }
+        public string PRODUCT_TYPE_FLAG { get; set; }
+        public string QUOTATION_SENT_DATE { get; set; }
+        public string QUOT_REMINDER_LEVEL { get; set; }
+        public string QUOT_REMINDER1_DATE { get; set; }
+        public string QUOT_REMINDER2_DATE { get; set; }
+        public string ORDER_STATUS { get; set; }
+        public string ORDER_REASON { get; set; }
+        public string ORDER_PEND_REMARKS { get; set; }
+        public string ORD_UPD_BY { get; set; }
+        public string ORD_UPDATE_DATE { get; set; }
     }
 }

@@ -15,16 +15,17 @@ namespace ERPApp.DAL
         private DataSet ds;
         /// <summary>
         /// This helper comes from a static accessor, so its parameter list is shared with every
-        /// other caller that obtains it, including DAL_COM_TRANSACTIONS. Methods that use it must
-        /// clear and rebuild parameters immediately before executing, with no other call on the
-        /// helper in between.
+        /// other caller that obtains it, including DAL_COM_TRANSACTIONS. Methods that use it hold
+        /// its lock while they clear and rebuild parameters and execute, so no other call on the
+        /// helper comes in between.
         /// </summary>
         SQLHelper objSqlHelper = SQLHelper.getSQLHelperClassInstance;
         public string COM_INVOICE_SEQUENCESInsert(BE_COM_INVOICE_SEQUENCES objBE_COM_INVOICE_SEQUENCES)
         {
-            objSqlHelper.ClearParameters();
+            lock (objSqlHelper)
             try
             {
+                objSqlHelper.ClearParameters();
                 // The two output parameters carry the procedure's error text and return code. The
                 // string returned by ExecuteNonquery is the caller's only signal of failure short
                 // of an exception.
@@ -61,9 +62,10 @@ namespace ERPApp.DAL
         }
         public string COM_INVOICE_SEQUENCESUpdate(BE_COM_INVOICE_SEQUENCES objBE_COM_INVOICE_SEQUENCES)
         {
-            objSqlHelper.ClearParameters();
+            lock (objSqlHelper)
             try
             {
+                objSqlHelper.ClearParameters();
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
                 objSqlHelper.CreateInParameter("PI_DOC_SERIES_ID", objBE_COM_INVOICE_SEQUENCES.DOC_SERIES_ID);
@@ -93,9 +95,10 @@ namespace ERPApp.DAL
         }
         public string COM_INVOICE_SEQUENCESDelete(BE_COM_INVOICE_SEQUENCES objBE_COM_INVOICE_SEQUENCES)
         {
-            objSqlHelper.ClearParameters();
+            lock (objSqlHelper)
             try
             {
+                objSqlHelper.ClearParameters();
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
                 objSqlHelper.CreateInParameter("PI_DOC_SERIES_ID", objBE_COM_INVOICE_SEQUENCES.DOC_SERIES_ID);
@@ -152,9 +155,10 @@ namespace ERPApp.DAL
         /// </summary>
         public DataSet COM_SEQ_DOCSERIESNUMBER_PRC(BE_COM_INVOICE_SEQUENCES objBE_COM_INVOICE_SEQUENCES)
         {
-            objSqlHelper.ClearParameters();
+            lock (objSqlHelper)
             try
             {
+                objSqlHelper.ClearParameters();
                 objSqlHelper.CreateInParameter("PI_DOC_SERIES_NAME", objBE_COM_INVOICE_SEQUENCES.DOC_SERIES_NAME);
                 objSqlHelper.CreateInParameter("PI_DIVISION_ID", objBE_COM_INVOICE_SEQUENCES.DIVISION_ID);
                 objSqlHelper.CreateCursorParameter("!VAR!", "!VAR!");
@@ -172,9 +176,10 @@ namespace ERPApp.DAL
         /// </summary>
         public string COM_SEQ_ONLY_NEXTNUM_UPD_PRC(BE_COM_INVOICE_SEQUENCES objBE_COM_INVOICE_SEQUENCES)
         {
-            objSqlHelper.ClearParameters();
+            lock (objSqlHelper)
             try
             {
+                objSqlHelper.ClearParameters();
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
                 objSqlHelper.CreateInParameter("PI_DOC_SERIES_NAME", objBE_COM_INVOICE_SEQUENCES.DOC_SERIES_NAME);
@@ -197,10 +202,11 @@ namespace ERPApp.DAL
         /// </summary>
         public DataSet COM_SEQ_NXTNUM_SEL_AND_UPD_PRC(BE_COM_INVOICE_SEQUENCES objBE_COM_INVOICE_SEQUENCES)
         {
-            objSqlHelper.ClearParameters();
-            ds = new DataSet();
+            lock (objSqlHelper)
             try
             {
+                objSqlHelper.ClearParameters();
+                ds = new DataSet();
                 objSqlHelper.CreateInParameter("PI_DOC_SERIES_NAME", objBE_COM_INVOICE_SEQUENCES.DOC_SERIES_NAME);
                 objSqlHelper.CreateInParameter("PI_DIVISION_ID", objBE_COM_INVOICE_SEQUENCES.DIVISION_ID);
                 objSqlHelper.CreateInParameter("PI_LAST_UPDATED_BY", objBE_COM_INVOICE_SEQUENCES.LAST_UPDATED_BY);

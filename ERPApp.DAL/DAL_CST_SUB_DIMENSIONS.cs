@@ -129,8 +129,7 @@ namespace ERPApp.DAL
 
         }
         /// <summary>
-        /// Deletes a sub-dimension. The only key sent is CREATION_DATE, so the row that gets
-        /// deleted depends on how the procedure reads that value.
+        /// Deletes a sub-dimension. The only key sent is SUB_DIMENSION_ID.
         /// </summary>
         public string CST_SUB_DIM_DEL_PRC(BE_CST_SUB_DIMENSIONS objBE_CST_SUB_DIMENSIONS)
         {
@@ -142,7 +141,7 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
 
                 
-                objSqlHelper.CreateInParameter("PI_CREATION_DATE", objBE_CST_SUB_DIMENSIONS.CREATION_DATE);
+                objSqlHelper.CreateInParameter("PI_SUB_DIMENSION_ID", objBE_CST_SUB_DIMENSIONS.SUB_DIMENSION_ID);
                
 
                 string status = objSqlHelper.ExecuteNonquery("CST_DIMENSIONS_PKG.CST_SUB_DIM_DEL_PRC");
@@ -183,7 +182,7 @@ namespace ERPApp.DAL
 
         }
         /// <summary>
-        /// Single-row lookup. As with delete, the only key sent is CREATION_DATE.
+        /// Single-row lookup. As with delete, the only key sent is SUB_DIMENSION_ID.
         /// </summary>
         public DataSet CST_SUB_DIM_SELBYID_PRC(BE_CST_SUB_DIMENSIONS objBE_CST_SUB_DIMENSIONS)
         {
@@ -192,7 +191,7 @@ namespace ERPApp.DAL
             ds = new DataSet();
             try
             {
-                objSqlNonHelper.CreateInParameter("PI_CREATION_DATE", objBE_CST_SUB_DIMENSIONS.CREATION_DATE);
+                objSqlNonHelper.CreateInParameter("PI_SUB_DIMENSION_ID", objBE_CST_SUB_DIMENSIONS.SUB_DIMENSION_ID);
                 objSqlNonHelper.CreateCursorParameter("!VAR!", "!VAR!");
                 ds = objSqlNonHelper.ExecuteQuery("CST_DIMENSIONS_PKG.CST_SUB_DIM_SELBYID_PRC");
 

@@ -80,7 +80,7 @@ namespace ERPApp.DAL
         }
 
         /// <summary>
-        /// Returns all attachments stored for DOCUMENT_ID.
+        /// Returns all attachments stored for DOCUMENT_ID under MODULE_KEY.
         /// </summary>
         public DataSet DMS_ATTACHMENTSSelectID(BE_DMS_ATTACHMENTS objBE_DMS_ATTACHMENTS)
         {
@@ -90,6 +90,7 @@ namespace ERPApp.DAL
             try
             {
                 objSqlHelpers.CreateInParameter("PI_DOCUMENT_ID", objBE_DMS_ATTACHMENTS.DOCUMENT_ID);
+                objSqlHelpers.CreateInParameter("PI_MODULE_KEY", objBE_DMS_ATTACHMENTS.MODULE_KEY);
                 objSqlHelpers.CreateCursorParameter("!VAR!", "!VAR!");
                 ds = objSqlHelpers.ExecuteQuery("DMS_ATTACHMENTS_OFS_PKG.DMS_OFS_SELECTBYID_PRC");
                 return ds;

@@ -995,7 +995,7 @@ namespace ERPApp.DAL
                 // Removes the tax lines of one receipt. Run it before FIN_AR_REC_TAX_HEAD_INS when
                 // saving again, so the lines are not stored twice.
                 objSqlHelper.CreateInParameter("PI_AR_RECEIPT_HEADER_ID", objBE_FIN_AR_REC_TAX_HEADERS.AR_RECEIPT_HEADER_ID);
-                objSqlHelper.CreateInParameter("PI_DIVISION_ID", objBE_FIN_AR_REC_TAX_HEADERS.CREATED_BY);
+                objSqlHelper.CreateInParameter("PI_DIVISION_ID", objBE_FIN_AR_REC_TAX_HEADERS.DIVISION_ID);
                 string strMsg = objSqlHelper.ExecuteNonquery("FIN_AR_RECEIPT_HEADERS_PKG.FIN_AR_REC_TAX_HEAD_DEL");
                 return strMsg;
             }

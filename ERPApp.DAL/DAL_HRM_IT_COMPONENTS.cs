@@ -168,7 +168,7 @@ namespace ERPApp.DAL
 		#region HRM_IT_COMPONENTSSelectID
 
 		/// <summary>
-		/// The single input value is taken from MAX_LIMIT_PM.
+		/// The single input value is taken from IT_COMP_ID.
 		/// </summary>
 		public DataSet HRM_IT_COMPONENTSSelectID(BE_HRM_IT_COMPONENTS objBE_HRM_IT_COMPONENTS)
 		{
@@ -177,7 +177,7 @@ namespace ERPApp.DAL
 			try
 			{
 				
-					objSqlHelper.CreateInParameter("PI_MAX_LIMIT_PM", objBE_HRM_IT_COMPONENTS.MAX_LIMIT_PM);
+					objSqlHelper.CreateInParameter("PI_IT_COMP_ID", objBE_HRM_IT_COMPONENTS.IT_COMP_ID);
 					objSqlHelper.CreateCursorParameter("!VAR!", "!VAR!");
 				ds = objSqlHelper.ExecuteQuery("HRM_IT_COMPONENTS_PKG.HRM_IT_COMPONENTS_SELBYID_PRC");
 				return ds;

@@ -169,9 +169,9 @@ namespace ERPApp.DAL
             ds = new DataSet();
             try
             {
-                // The by-id lookup passes PI_LAST_UPDATE_DATE as its only input, the same field
+                // The by-id lookup passes PI_QTR_READING_ID as its only input, the same field
                 // the delete uses.
-                objSqlHelper.CreateInParameter("PI_LAST_UPDATE_DATE",objBE_HRM_QTR_READINGS.LAST_UPDATE_DATE);
+                objSqlHelper.CreateInParameter("PI_QTR_READING_ID",objBE_HRM_QTR_READINGS.QTR_READING_ID);
                 objSqlHelper.CreateCursorParameter("!VAR!","!VAR!");
                 ds=objSqlHelper.ExecuteQuery("HRM_QTR_READINGS_PKG.HRM_QTR_READINGS_SELBYID_PRC");
                 return ds;

@@ -139,7 +139,7 @@ namespace ERPApp.DAL
                 // This delete is keyed on the issue line id instead of the issue batch id, so it
                 // clears the batch lines under one issue line.
                 this.objSqlHelper.CreateInParameter("PI_ISSUE_LINE_ID",objBE_INV_GP_ISSUE_BATCH_LINES.ISSUE_LINE_ID);
-                string strnonquery=this.objSqlHelper.ExecuteNonquery("INV_GP_ISSUE_BATCH_LINES_PKG.INV_GP_ISS_BAT_LIN_DEL_BYHLI");
+                string strnonquery=this.objSqlHelper.ExecuteNonquery("INV_GP_ISSUE_BATCH_LINES_PKG.INV_GP_ISS_BAT_LIN_DEL_BYHLI_PRC");
                 return strnonquery;
                 }
                 catch (Exception)

@@ -104,8 +104,7 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");                
                 objSqlHelper.CreateInParameter("PI_INSPECTION_HEADER_ID", objBE_MFG_PFORM_INSPECTION_HEADERS.INSPECTION_HEADER_ID);
-                // Passes the package name without a procedure member.
-                return objSqlHelper.ExecuteNonquery("MFG_PFORM_INSP_HDRS_PKG");
+                return objSqlHelper.ExecuteNonquery("MFG_PFORM_INSP_HDRS_PKG.MFG_PFORM_INSP_HDRS_DELETE_PRC");
             }
             catch (Exception ex)
             {
@@ -152,8 +151,7 @@ namespace ERPApp.DAL
             {
                 objSqlHelper.CreateInParameter("PI_INSPECTION_HEADER_ID", objBE_MFG_PFORM_INSPECTION_HEADERS.INSPECTION_HEADER_ID);
                 objSqlHelper.CreateCursorParameter("!VAR!", "!VAR!");
-                // Passes the package name without a procedure member.
-                return objSqlHelper.ExecuteQuery("MFG_PFORM_INSP_HDRS_PKG");
+                return objSqlHelper.ExecuteQuery("MFG_PFORM_INSP_HDRS_PKG.MFG_PFORM_INSP_HDRS_SELECTBYID_PRC");
             }
             catch (Exception ex)
             {

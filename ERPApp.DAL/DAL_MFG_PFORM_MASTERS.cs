@@ -179,9 +179,7 @@ namespace ERPApp.DAL
                 objSqlHelperNonStatic.CreateInParameter("PI_DIVISION_ID", objBE_MFG_PFORM_MASTERS.DIVISION_ID);
                 objSqlHelperNonStatic.CreateInParameter("PI_LOG_TYPE", objBE_MFG_PFORM_MASTERS.LOG_TYPE);
                 objSqlHelperNonStatic.CreateCursorParameter("!VAR!", "!VAR!");
-                // The packaged select procedure is called here, not the standalone one used by the
-                // select method above, so the two lists come from different procedures.
-                ds = objSqlHelperNonStatic.ExecuteQuery("MFG_PFORM_MASTER_PKG.MFG_PFORM_MASTERS_SELECT_PRC");
+                ds = objSqlHelperNonStatic.ExecuteQuery("MFG_PFORM_MASTER_PKG.MFG_SEL_PROC_UNITSNQTY_BYNAME_PRC");
                 return ds;
             }
             catch (Exception)

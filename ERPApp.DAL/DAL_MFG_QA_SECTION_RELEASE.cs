@@ -196,12 +196,13 @@ namespace ERPApp.DAL
                     strresult = objSqlHelper.ExecuteNonquery("MFG_QA_SECTION_RELEASE_PKG.XML_UPDATE");
                 }
                 // Commit is reached only when the procedure call returns. If the call throws, the
-                // exception is rethrown from this method without reaching Commit.
+                // transaction is rolled back and the exception is rethrown.
                 objSqlHelper.Commit();
                 return strresult;
             }
             catch
             {
+                objSqlHelper.Rollback();
                 throw;
             }
         }

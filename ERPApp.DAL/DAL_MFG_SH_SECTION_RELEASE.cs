@@ -182,13 +182,14 @@ namespace ERPApp.DAL
                     objSqlHelper.CreateParameter_XmlType("pXMLLINES", objBE_BE_MFG_QA_SECTION_RELEASE.ATRRIBUTE1);
                     returnvalue = objSqlHelper.ExecuteNonquery("MFG_SH_SECTION_RELEASE_PKG.XML_UPDATE");
                 }
-                // Commit is reached only when the call does not throw; the catch rethrows without
-                // a commit.
+                // Commit is reached only when the call does not throw; the catch rolls back and
+                // rethrows.
                 objSqlHelper.Commit();
                 return returnvalue;
             }
             catch
             {
+                objSqlHelper.Rollback();
                 throw;
             }
         }

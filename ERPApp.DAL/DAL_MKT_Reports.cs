@@ -1791,15 +1791,15 @@ namespace ERPApp.DAL
                 DateTime aa = Convert.ToDateTime(objBE_MKT_NEW_REPORTS.LAST_UPDATE_DATE.ToString());
                 int month = Convert.ToInt32(aa.Month);
                 int Year = Convert.ToInt32(Convert.ToDateTime(objBE_MKT_NEW_REPORTS.LAST_UPDATE_DATE.ToString()).Year);
-                // Here the rule is the other way round: January to September 2017 runs the _T
-                // procedure, and every other date runs the one without _T.
+                // Uses the same date rule as MKT_MONTHLY_TARIFF_RPT: January to September 2017
+                // runs the procedure without _T, and every other date runs the _T one.
                 if (month < 10 && Year == 2017)
                 {
-                    ds = objSqlHelper.ExecuteQuery("MKT_REPORTS_PKG" + "." + "MKT_SALES_TARIFF_RPT_PRC_T");
+                    ds = objSqlHelper.ExecuteQuery("MKT_REPORTS_PKG" + "." + "MKT_SALES_TARIFF_RPT_PRC");
                 }
                 else 
                 {
-                    ds = objSqlHelper.ExecuteQuery("MKT_REPORTS_PKG" + "." + "MKT_SALES_TARIFF_RPT_PRC");
+                    ds = objSqlHelper.ExecuteQuery("MKT_REPORTS_PKG" + "." + "MKT_SALES_TARIFF_RPT_PRC_T");
                 }
                 
                 return ds;

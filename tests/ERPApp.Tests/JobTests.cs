@@ -7,6 +7,7 @@ using ERPApp.BAL.Manufacturing;
 using ERPApp.BE;
 using ERPApp.BE.Manufacturing;
 using ERPApp.BE.Marketing;
+using ERPApp.DAL;
 using ERPApp.DAL.Marketing;
 using Xunit;
 
@@ -360,6 +361,79 @@ namespace ERPApp.Tests.Jobs
             DataRow visit = Rows.Where(visitors.COM_VISITOR_SELECT_HEAD(new BE_COM_VISITORS_GATEPASS { DIVISION_ID = "94" }).Tables[0], "VISITOR_ID", "VIS-9401").Single();
             Assert.Equal("25/12/2024 09:30", visit["TIME_IN"]);
             Assert.Equal("03/01/2025 17:45", visit["TIME_OUT"]);
+        }
+
+        [Fact]
+        public void LeadReadByIdReturnsThatLeadAlone()
+        {
+            BS_MKT_LEAD_MASTER leads = new BS_MKT_LEAD_MASTER();
+            leads.MKT_LEAD_MASTERInsert(new BE_MKT_LEAD_MASTER { LEAD_ID = "LD-9501", DIVISION_ID = "95", LEAD_COMPANY_NAME = "Window fabricator" });
+            leads.MKT_LEAD_MASTERInsert(new BE_MKT_LEAD_MASTER { LEAD_ID = "LD-9502", DIVISION_ID = "95", LEAD_COMPANY_NAME = "Bus body builder" });
+
+            DataRow lead = leads.MKT_LEAD_MASTERSelectID(new BE_MKT_LEAD_MASTER { LEAD_ID = "LD-9502", DIVISION_ID = "95" }).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("Bus body builder", lead["LEAD_COMPANY_NAME"]);
+        }
+
+        [Fact]
+        public void SubDimensionsCreatedTogetherAreReadAndDeletedByTheirOwnId()
+        {
+            BS_CST_SUB_DIMENSIONS subDimensions = new BS_CST_SUB_DIMENSIONS();
+            subDimensions.CST_SUB_DIM_INS_PRC(new BE_CST_SUB_DIMENSIONS { SUB_DIMENSION_ID = "SD-9601", DIMENSION_ID = "DM-96", SUB_DIMENSION_CODE = "T1", CREATION_DATE = "16/12/2026" });
+            subDimensions.CST_SUB_DIM_INS_PRC(new BE_CST_SUB_DIMENSIONS { SUB_DIMENSION_ID = "SD-9602", DIMENSION_ID = "DM-96", SUB_DIMENSION_CODE = "T2", CREATION_DATE = "16/12/2026" });
+
+            DataRow read = subDimensions.CST_SUB_DIM_SELBYID_PRC(new BE_CST_SUB_DIMENSIONS { SUB_DIMENSION_ID = "SD-9602", CREATION_DATE = "16/12/2026" }).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("T2", read["SUB_DIMENSION_CODE"]);
+
+            subDimensions.CST_SUB_DIM_DEL_PRC(new BE_CST_SUB_DIMENSIONS { SUB_DIMENSION_ID = "SD-9601", CREATION_DATE = "16/12/2026" });
+            DataTable left = subDimensions.CST_SUB_DIMENSIONS_SELECT_PRC(new BE_CST_SUB_DIMENSIONS { DIMENSION_ID = "DM-96" }).Tables[0];
+            Assert.Equal(new[] { "SD-9602" }, left.Rows.Cast<DataRow>().Select(r => r["SUB_DIMENSION_ID"].ToString()));
+        }
+
+        [Fact]
+        public void AttachmentsAreReadForTheirOwnModule()
+        {
+            BS_DMS_ATTACHMENTS attachments = new BS_DMS_ATTACHMENTS();
+            attachments.DMS_ATTACHMENTSInsert(new BE_DMS_ATTACHMENTS { DOCUMENT_ID = "DOC-9701", MODULE_KEY = "PUR", ATTACHMENT_NAME = "quote.pdf", DIVISION_ID = "97" });
+            attachments.DMS_ATTACHMENTSInsert(new BE_DMS_ATTACHMENTS { DOCUMENT_ID = "DOC-9701", MODULE_KEY = "INV", ATTACHMENT_NAME = "grn.pdf", DIVISION_ID = "97" });
+
+            DataRow attachment = attachments.DMS_ATTACHMENTSSelectID(new BE_DMS_ATTACHMENTS { DOCUMENT_ID = "DOC-9701", MODULE_KEY = "INV" }).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("grn.pdf", attachment["ATTACHMENT_NAME"]);
+        }
+
+        [Fact]
+        public void DeletedInspectionHeaderIsGone()
+        {
+            BS_MFG_PFORM_INSPECTION_HEADERS headers = new BS_MFG_PFORM_INSPECTION_HEADERS();
+            headers.MFG_PFORM_INSPECTION_HEADERSInsert(new BE_MFG_PFORM_INSPECTION_HEADERS { PFORM_HEADER_ID = "PF-9801", PROCESS_UNIT_ID = "PU-98" });
+
+            headers.MFG_PFORM_INSPECTION_HEADERSDelete(new BE_MFG_PFORM_INSPECTION_HEADERS { INSPECTION_HEADER_ID = "1" });
+
+            DataTable left = headers.MFG_PFORM_INSPECTION_HEADERSSelectID(new BE_MFG_PFORM_INSPECTION_HEADERS { INSPECTION_HEADER_ID = "1" }).Tables[0];
+            Assert.Empty(Rows.Where(left, "PFORM_HEADER_ID", "PF-9801"));
+        }
+
+        [Fact]
+        public void QuotationHeaderInsertStoresEachField()
+        {
+            // The screen service's insert does not reach the data layer, so the data layer is called.
+            DAL_MKT_QWS_HEADERS quotations = new DAL_MKT_QWS_HEADERS();
+            quotations.MKT_QWS_HEADERSInsert(new BE_MKT_QWS_HEADERS { QUOTATION_NUMBER = "QWS-9901", DIVISION_ID = "99", CUST_ID = "CUST-7", CURRENCY_ID = "INR" });
+
+            DataRow header = Rows.Where(quotations.MKT_QWS_HEADERSSelect(new BE_MKT_QWS_HEADERS { DIVISION_ID = "99" }).Tables[0], "QUOTATION_NUMBER", "QWS-9901").Single();
+            Assert.Equal("CUST-7", header["CUST_ID"]);
+            Assert.Equal("INR", header["CURRENCY_ID"]);
+        }
+
+        [Fact]
+        public void TaxComponentReadByIdIgnoresOthersOfTheSameMonthlyLimit()
+        {
+            BS_HRM_IT_COMPONENTS components = new BS_HRM_IT_COMPONENTS();
+            components.HRM_IT_COMPONENTSInsert(new BE_HRM_IT_COMPONENTS { IT_CAT_ID = "ITC-9201", DECL_COMPONENT = "House rent", MAX_LIMIT_PM = "5000" });
+            components.HRM_IT_COMPONENTSInsert(new BE_HRM_IT_COMPONENTS { IT_CAT_ID = "ITC-9202", DECL_COMPONENT = "Conveyance", MAX_LIMIT_PM = "5000" });
+            components.HRM_IT_COMPONENTSUpdate(new BE_HRM_IT_COMPONENTS { IT_CAT_ID = "ITC-9202", IT_COMP_ID = "ITCOMP-9202", DECL_COMPONENT = "Conveyance", MAX_LIMIT_PM = "5000" });
+
+            DataRow component = components.HRM_IT_COMPONENTSSelectID(new BE_HRM_IT_COMPONENTS { IT_COMP_ID = "ITCOMP-9202", MAX_LIMIT_PM = "5000" }).Tables[0].Rows.Cast<DataRow>().Single();
+            Assert.Equal("Conveyance", component["DECL_COMPONENT"]);
         }
     }
 }
