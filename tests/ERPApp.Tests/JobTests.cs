@@ -322,7 +322,7 @@ namespace ERPApp.Tests.Jobs
         }
     }
 
-    /// <summary>Saves and deletes that send each value under its own parameter, keyed by the row's id.</summary>
+    /// <summary>Saves, reads and deletes that send each value under its own parameter, keyed by the row's id.</summary>
     public class BindingTests
     {
         [Fact]
