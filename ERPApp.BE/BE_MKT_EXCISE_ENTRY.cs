@@ -25,6 +25,7 @@ namespace ERPApp.BE
         public string CLOSING_EDU_CESS_AMT { get; set; }
         public string OPENING_ADD_EDU_CESS_AMT { get; set; }
         public string ADD_EDU_CESS_AMT { get; set; }
+        public string CLOSING_ADD_EDU_CESS_AMT { get; set; }
         public string TRANSACTION_TYPE { get; set; }
         public string SUBHEADING { get; set; }
         public string REMARKS { get; set; }

@@ -36,7 +36,7 @@ namespace ERPApp.DAL
             try
             {
                 // The transaction starts before binding, and Commit runs only after the procedure
-                // returns; on an exception the call rethrows without a rollback in this method.
+                // returns; on an exception it is rolled back before the call rethrows.
                 objSqlHelper.BeginTransation();
 
                 // Transaction type tells the single insert procedure what to do with the mail ID
@@ -54,6 +54,7 @@ namespace ERPApp.DAL
             }
             catch (Exception)
             {
+                objSqlHelper.Rollback();
                 throw;
             }
         }

@@ -41,8 +41,7 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateInParameter("PI_INDENT_NUMBER", objBE_INV_INDENT_LINE_ATTACHMENTS.INDENT_NUMBER);
                 objSqlHelper.CreateInParameter("PI_INDENT_LINE_ID", objBE_INV_INDENT_LINE_ATTACHMENTS.INDENT_LINE_ID);
                 objSqlHelper.CreateInParameter("PI_FILE_REF_NAME", objBE_INV_INDENT_LINE_ATTACHMENTS.FILE_REF_NAME);
-                // The file content goes as a BLOB parameter, unlike the update method, which
-                // passes FILE_REF_DOC as a plain input.
+                // The file content goes as a BLOB parameter, as in the update method.
                 objSqlHelper.CreateParameter_BLOB("PI_FILE_REF_DOC", objBE_INV_INDENT_LINE_ATTACHMENTS.FILE_REF_DOC);
                 objSqlHelper.CreateInParameter("PI_CREATED_BY", objBE_INV_INDENT_LINE_ATTACHMENTS.CREATED_BY);
                 objSqlHelper.CreateInParameter("PI_CREATION_DATE", objBE_INV_INDENT_LINE_ATTACHMENTS.CREATION_DATE);
@@ -81,7 +80,7 @@ namespace ERPApp.DAL
                objSqlHelper.CreateInParameter("PI_INDENT_NUMBER", objBE_INV_INDENT_LINE_ATTACHMENTS.INDENT_NUMBER);
                 objSqlHelper.CreateInParameter("PI_INDENT_LINE_ID", objBE_INV_INDENT_LINE_ATTACHMENTS.INDENT_LINE_ID);
                 objSqlHelper.CreateInParameter("PI_FILE_REF_NAME", objBE_INV_INDENT_LINE_ATTACHMENTS.FILE_REF_NAME);
-               objSqlHelper.CreateInParameter("PI_FILE_REF_DOC", objBE_INV_INDENT_LINE_ATTACHMENTS.FILE_REF_DOC);
+               objSqlHelper.CreateParameter_BLOB("PI_FILE_REF_DOC", objBE_INV_INDENT_LINE_ATTACHMENTS.FILE_REF_DOC);
                 objSqlHelper.CreateInParameter("PI_CREATED_BY", objBE_INV_INDENT_LINE_ATTACHMENTS.CREATED_BY);
                 objSqlHelper.CreateInParameter("PI_CREATION_DATE", objBE_INV_INDENT_LINE_ATTACHMENTS.CREATION_DATE);
                 objSqlHelper.CreateInParameter("PI_LAST_UPDATED_BY", objBE_INV_INDENT_LINE_ATTACHMENTS.LAST_UPDATED_BY);
@@ -154,8 +153,7 @@ namespace ERPApp.DAL
             }
         }
        /// <summary>
-       /// Reads attachments through the SLTBYID procedure; the value bound to PI_INDENT_LINE_ID
-       /// comes from ATTACHMENT_ID.
+       /// Reads the attachments of one purchase-request line through the SLTBYID procedure.
        /// </summary>
        public DataSet INV_INDENT_LINE_ATTACHMENTSSelectID(BE_INV_INDENT_LINE_ATTACHMENTS objBE_INV_INDENT_LINE_ATTACHMENTS)
        
@@ -168,7 +166,7 @@ namespace ERPApp.DAL
                 objSqlHelper1.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelper1.CreateOutParameter("PO_RETCODE", "OUT2");
                   
-                objSqlHelper1.CreateInParameter("PI_INDENT_LINE_ID", objBE_INV_INDENT_LINE_ATTACHMENTS.ATTACHMENT_ID);
+                objSqlHelper1.CreateInParameter("PI_INDENT_LINE_ID", objBE_INV_INDENT_LINE_ATTACHMENTS.INDENT_LINE_ID);
                 objSqlHelper1.CreateCursorParameter("!VAR!", "!VAR!");
                 ds = objSqlHelper1.ExecuteQuery("INV_INDENT_LINE_ATAMNTS_PKG.INV_IND_LINE_ATMTS_SLTBYID_PRC");
                 return ds;

@@ -52,8 +52,7 @@ namespace ERPApp.DAL
 
         }
         /// <summary>
-        /// Updates a reading. The row is identified by TEMP_HEADER_ID here, and TEMP_LINE_ID is not
-        /// sent.
+        /// Updates one reading, identified by TEMP_LINE_ID, under its TEMP_HEADER_ID.
         /// </summary>
         public string MFG_HRC_TEMP_LINESUpdate(BE_MFG_HRC_TEMP_LINES objBE_MFG_HRC_TEMP_LINES)
         {
@@ -62,6 +61,7 @@ namespace ERPApp.DAL
             {
                 objSqlHelper.CreateOutParameter("PO_VC_ERRORBUF", "OUT1");
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
+                objSqlHelper.CreateInParameter("PI_TEMP_LINE_ID", objBE_MFG_HRC_TEMP_LINES.TEMP_LINE_ID);
                     objSqlHelper.CreateInParameter("PI_TEMP_HEADER_ID", objBE_MFG_HRC_TEMP_LINES.TEMP_HEADER_ID);
                 objSqlHelper.CreateInParameter("PI_TEMPERATURE", objBE_MFG_HRC_TEMP_LINES.TEMPERATURE);
                 objSqlHelper.CreateInParameter("PI_START_TIME", objBE_MFG_HRC_TEMP_LINES.START_TIME);

@@ -97,7 +97,7 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateInParameter("PARCLOSING_EDU_CESS_AMT",objBE_MKT_EXCISE_ENTRY.CLOSING_EDU_CESS_AMT);
                 objSqlHelper.CreateInParameter("PAROPENING_ADD_EDU_CESS_AMT", objBE_MKT_EXCISE_ENTRY.OPENING_ADD_EDU_CESS_AMT);
                 objSqlHelper.CreateInParameter("PARADD_EDU_CESS_AMT", objBE_MKT_EXCISE_ENTRY.ADD_EDU_CESS_AMT);
-                objSqlHelper.CreateInParameter("PARCLOSING_ADD_EDU_CESS_AMT", objBE_MKT_EXCISE_ENTRY.CLOSING_EDU_CESS_AMT);
+                objSqlHelper.CreateInParameter("PARCLOSING_ADD_EDU_CESS_AMT", objBE_MKT_EXCISE_ENTRY.CLOSING_ADD_EDU_CESS_AMT);
                 objSqlHelper.CreateInParameter("PARTRANSACTION_TYPE", objBE_MKT_EXCISE_ENTRY.TRANSACTION_TYPE);
                 objSqlHelper.CreateInParameter("PARSUBHEADING", objBE_MKT_EXCISE_ENTRY.SUBHEADING);
                 objSqlHelper.CreateInParameter("PARREMARKS", objBE_MKT_EXCISE_ENTRY.REMARKS);
@@ -269,7 +269,7 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateInParameter("PARCLOSING_EDU_CESS_AMT", objBE_MKT_EXCISE_ENTRY.CLOSING_EDU_CESS_AMT);
                 objSqlHelper.CreateInParameter("PAROPENING_ADD_EDU_CESS_AMT", objBE_MKT_EXCISE_ENTRY.OPENING_ADD_EDU_CESS_AMT);
                 objSqlHelper.CreateInParameter("PARADD_EDU_CESS_AMT", objBE_MKT_EXCISE_ENTRY.ADD_EDU_CESS_AMT);
-                objSqlHelper.CreateInParameter("PARCLOSING_ADD_EDU_CESS_AMT", objBE_MKT_EXCISE_ENTRY.CLOSING_EDU_CESS_AMT);
+                objSqlHelper.CreateInParameter("PARCLOSING_ADD_EDU_CESS_AMT", objBE_MKT_EXCISE_ENTRY.CLOSING_ADD_EDU_CESS_AMT);
                 objSqlHelper.CreateInParameter("PARTRANSACTION_TYPE", objBE_MKT_EXCISE_ENTRY.TRANSACTION_TYPE);
                 objSqlHelper.CreateInParameter("PARSUBHEADING", objBE_MKT_EXCISE_ENTRY.SUBHEADING);
                 objSqlHelper.CreateInParameter("PARREMARKS", objBE_MKT_EXCISE_ENTRY.REMARKS);

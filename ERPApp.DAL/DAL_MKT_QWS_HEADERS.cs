@@ -88,7 +88,6 @@ namespace ERPApp.DAL
                 objSqlHelper.CreateOutParameter("PO_RETCODE", "OUT2");
                 
                 objSqlHelper.CreateInParameter("PI_QUOTATION_ID", "1");
-                objSqlHelper.CreateInParameter("PI_QUOTATION_ID", objBE_MKT_QWS_HEADERS.QUOTATION_ID);
                 objSqlHelper.CreateInParameter("PI_ENQUIRY_CODE", objBE_MKT_QWS_HEADERS.ENQUIRY_CODE);
                 objSqlHelper.CreateInParameter("PI_DIVISION_ID", objBE_MKT_QWS_HEADERS.DIVISION_ID);
                 objSqlHelper.CreateInParameter("PI_QUOTATION_NUMBER", objBE_MKT_QWS_HEADERS.QUOTATION_NUMBER);

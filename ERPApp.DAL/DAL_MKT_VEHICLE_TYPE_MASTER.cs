@@ -17,7 +17,7 @@ namespace ERPApp.DAL
         DataSet ds;
         /// <summary>
         /// Insert, update and remarks calls share this one helper instance. Because of that, each
-        /// of them must clear it before adding parameters.
+        /// of them holds its lock while it clears it, adds parameters and executes.
         /// </summary>
         SQLHelper objSqlHelper = SQLHelper.getSQLHelperClassInstance;
 
@@ -30,6 +30,8 @@ namespace ERPApp.DAL
         {
             string lstrRetCode;
 
+            lock (objSqlHelper)
+            {
             // The shared helper still holds the parameters of the last call made through it.
             // Clearing them first keeps those values out of this procedure call.
             objSqlHelper.ClearParameters();
@@ -64,6 +66,7 @@ namespace ERPApp.DAL
                 // or logging here would change what callers see.
                 throw;
             }
+            }
         }
         /// <summary>
         /// Records a vehicle arriving for loading or delivery. The same call also stores the
@@ -73,6 +76,8 @@ namespace ERPApp.DAL
         {
             string lstrRetCode;
 
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
 
             try
@@ -111,6 +116,7 @@ namespace ERPApp.DAL
             catch (Exception)
             {
                 throw;
+            }
             }
         }
 
@@ -410,6 +416,8 @@ namespace ERPApp.DAL
         {
             string lstrRetCode;
 
+            lock (objSqlHelper)
+            {
             // This is a shared instance, so it has to be cleared before any parameter is added.
             objSqlHelper.ClearParameters();
 
@@ -427,6 +435,7 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            }
 
         }
         /// <summary>
@@ -437,6 +446,8 @@ namespace ERPApp.DAL
         {
             string lstrRetCode;
 
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
 
             try
@@ -453,6 +464,7 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            }
 
         }
         /// <summary>
@@ -463,6 +475,8 @@ namespace ERPApp.DAL
         {
             string lstrRetCode;
 
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
 
             try
@@ -483,6 +497,7 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            }
         }
         /// <summary>
         /// Updates a vehicle type. Unlike insert, it sends no creation fields, so the original
@@ -492,6 +507,8 @@ namespace ERPApp.DAL
         {
             string lstrRetCode;
 
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
 
             try
@@ -517,6 +534,7 @@ namespace ERPApp.DAL
             {
                 throw;
             }
+            }
         }
 
         /// <summary>
@@ -527,6 +545,8 @@ namespace ERPApp.DAL
         {
             string lstrRetCode;
 
+            lock (objSqlHelper)
+            {
             objSqlHelper.ClearParameters();
             try
             {
@@ -539,6 +559,7 @@ namespace ERPApp.DAL
             catch (Exception)
             {
                 throw;
+            }
             }
         }
         /// <summary>

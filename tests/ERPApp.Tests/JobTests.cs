@@ -425,6 +425,43 @@ namespace ERPApp.Tests.Jobs
         }
 
         [Fact]
+        public void LineAttachmentsAreReadByTheirLine()
+        {
+            BS_INV_INDENT_LINE_ATTACHMENTS attachments = new BS_INV_INDENT_LINE_ATTACHMENTS();
+            attachments.INV_INDENT_LINE_ATTACHMENTSInsert(new BE_INV_INDENT_LINE_ATTACHMENTS { ATTACHMENT_ID = "ATT-9501", INDENT_NUMBER = "IND-95", INDENT_LINE_ID = "IL-95", FILE_REF_NAME = "sketch.pdf" });
+            attachments.INV_INDENT_LINE_ATTACHMENTSInsert(new BE_INV_INDENT_LINE_ATTACHMENTS { ATTACHMENT_ID = "ATT-9502", INDENT_NUMBER = "IND-95", INDENT_LINE_ID = "IL-95", FILE_REF_NAME = "spec.pdf" });
+
+            DataTable read = attachments.INV_INDENT_LINE_ATTACHMENTSSelectID(new BE_INV_INDENT_LINE_ATTACHMENTS { ATTACHMENT_ID = "ATT-9501", INDENT_LINE_ID = "IL-95" }).Tables[0];
+            Assert.Equal(new[] { "sketch.pdf", "spec.pdf" }, read.Rows.Cast<DataRow>().Select(r => r["FILE_REF_NAME"].ToString()).OrderBy(n => n));
+        }
+
+        [Fact]
+        public void TemperatureReadingUpdateLeavesTheHeaderOtherReadings()
+        {
+            BS_MFG_HRC_TEMP_LINES readings = new BS_MFG_HRC_TEMP_LINES();
+            readings.MFG_HRC_TEMP_LINESInsert(new BE_MFG_HRC_TEMP_LINES { TEMP_HEADER_ID = "TH-9601", TEMPERATURE = "480" });
+            readings.MFG_HRC_TEMP_LINESInsert(new BE_MFG_HRC_TEMP_LINES { TEMP_HEADER_ID = "TH-9601", TEMPERATURE = "510" });
+
+            readings.MFG_HRC_TEMP_LINESUpdate(new BE_MFG_HRC_TEMP_LINES { TEMP_LINE_ID = "TL-9602", TEMP_HEADER_ID = "TH-9601", TEMPERATURE = "515" });
+
+            DataTable lines = readings.MFG_HRC_TEMP_LINESSelect(new BE_MFG_HRC_TEMP_LINES()).Tables[0];
+            Assert.Single(Rows.Where(lines, "TEMPERATURE", "480"));
+        }
+
+        [Fact]
+        public void ExciseEntryKeepsTheClosingAdditionalCessApart()
+        {
+            BS_MKT_EXCISE_ENTRY entries = new BS_MKT_EXCISE_ENTRY();
+            entries.insert_Excisedata(new BE_MKT_EXCISE_ENTRY { DIVISION_ID = "96", EXCISE_TYPE_ID = "EXT-96", INVOICE_NO = "EXC-9601", CLOSING_EDU_CESS_AMT = "120", CLOSING_ADD_EDU_CESS_AMT = "60" });
+            DataRow entry = Rows.Where(entries.GET_EXCISE_DETAIL(new BE_MKT_EXCISE_ENTRY { DIVISION_ID = "96" }).Tables[0], "INVOICE_NO", "EXC-9601").Single();
+            Assert.Equal("60", entry["CLOSING_ADD_EDU_CESS_AMT"]);
+
+            entries.Update_Excisedata(new BE_MKT_EXCISE_ENTRY { DIVISION_ID = "96", EXCISE_TYPE_ID = "EXT-96", INVOICE_NO = "EXC-9601", CLOSING_EDU_CESS_AMT = "130", CLOSING_ADD_EDU_CESS_AMT = "65" });
+            entry = Rows.Where(entries.GET_EXCISE_DETAIL(new BE_MKT_EXCISE_ENTRY { DIVISION_ID = "96" }).Tables[0], "INVOICE_NO", "EXC-9601").Single();
+            Assert.Equal("65", entry["CLOSING_ADD_EDU_CESS_AMT"]);
+        }
+
+        [Fact]
         public void TaxComponentReadByIdIgnoresOthersOfTheSameMonthlyLimit()
         {
             BS_HRM_IT_COMPONENTS components = new BS_HRM_IT_COMPONENTS();
